@@ -316,13 +316,13 @@ namespace Com.HP.HPXML
         private HPServiceCommunicator.DeviceResponse SendHttpRequest(HPServiceCommunicator.DeviceRequest request)
         {
             string uri = "http://" + this._connectionInfo + (String.IsNullOrEmpty(this._port) ? "" : ":" + this._port) + request.Url;
-            HttpRequestMessage message = new HttpRequestMessage(new HttpMethod(request.Method ?? "GET"), uri);
-            if (request.Body != null)
-            {
-                message.Content = new StringContent(request.Body, Encoding.UTF8, "text/xml");
-            }
+            using (HttpRequestMessage message = new HttpRequestMessage(new HttpMethod(request.Method ?? "GET"), uri))
             using (CancellationTokenSource timer = new CancellationTokenSource(request.TimeOut > 0 ? request.TimeOut : DefaultTimeOut))
             {
+                if (request.Body != null)
+                {
+                    message.Content = new StringContent(request.Body, Encoding.UTF8, "text/xml");
+                }
                 try
                 {
                     using (HttpResponseMessage response = _httpClient.Send(message, timer.Token))
