@@ -1,4 +1,7 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Xml;
 using System.Xml.Linq;
@@ -13,6 +16,8 @@ namespace Com.HP.HPXML
     /// </summary>
     public abstract class XmlDataModel : IXmlSerializable
     {
+        private static readonly Dictionary<string, XmlSerializer> _serializers = new Dictionary<string, XmlSerializer>();
+
         private XElement _tree;
 
         /// <summary>
@@ -85,6 +90,106 @@ namespace Com.HP.HPXML
                 values.Add(child.Value);
             }
             return values.ToArray();
+        }
+
+        /// <returns>the element's text as a T (invariant culture); default(T) when the tree lacks it</returns>
+        protected T GetValue<T>(string name)
+        {
+            string value = this.GetString(name);
+            return value == null ? default(T) : ToValue<T>(value);
+        }
+
+        /// <summary>
+        /// Adds the element, or replaces its text, with the value's invariant text (xs:boolean for bool).
+        /// </summary>
+        protected void SetValue<T>(string name, T value)
+        {
+            object boxed = value;
+            this.SetString(name, boxed is bool ? XmlConvert.ToString((bool)boxed) : Convert.ToString(boxed, CultureInfo.InvariantCulture));
+        }
+
+        /// <returns>true when the tree holds the element (the member's XSpecified)</returns>
+        protected bool IsSpecified(string name)
+        {
+            return this._tree.Element(name) != null;
+        }
+
+        /// <summary>
+        /// Reads a support table or a range: one child element per neutral name (or "min", "max").
+        /// </summary>
+        /// <returns>child name to child text as a T, or null when the tree lacks the element</returns>
+        protected Hashtable GetTable<T>(string name)
+        {
+            XElement element = this._tree.Element(name);
+            if (element == null)
+            {
+                return null;
+            }
+            Hashtable table = new Hashtable();
+            foreach (XElement child in element.Elements())
+            {
+                table[child.Name.LocalName] = ToValue<T>(child.Value);
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// Reads an element into an entry class (or an array of them) through XmlSerializer.
+        /// </summary>
+        /// <returns>the object, or default(T) when the tree lacks the element</returns>
+        protected T GetObject<T>(string name)
+        {
+            XElement element = this._tree.Element(name);
+            if (element == null)
+            {
+                return default(T);
+            }
+            using (XmlReader reader = element.CreateReader())
+            {
+                return (T)GetSerializer(typeof(T), name).Deserialize(reader);
+            }
+        }
+
+        /// <summary>
+        /// Adds the element, or replaces it, with the object written through XmlSerializer; null removes it.
+        /// </summary>
+        protected void SetObject<T>(string name, T value)
+        {
+            XElement old = this._tree.Element(name);
+            if (old != null)
+            {
+                old.Remove();
+            }
+            if (value != null)
+            {
+                XDocument document = new XDocument();
+                using (XmlWriter writer = document.CreateWriter())
+                {
+                    XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
+                    namespaces.Add(String.Empty, String.Empty);
+                    GetSerializer(typeof(T), name).Serialize(writer, value, namespaces);
+                }
+                this._tree.Add(document.Root);
+            }
+        }
+
+        private static T ToValue<T>(string value)
+        {
+            return (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+        }
+
+        private static XmlSerializer GetSerializer(Type type, string rootName)
+        {
+            lock (_serializers)
+            {
+                XmlSerializer serializer;
+                if (!_serializers.TryGetValue(type.FullName + "/" + rootName, out serializer))
+                {
+                    serializer = new XmlSerializer(type, new XmlRootAttribute(rootName));
+                    _serializers[type.FullName + "/" + rootName] = serializer;
+                }
+                return serializer;
+            }
         }
 
         #endregion

@@ -166,6 +166,15 @@ namespace Com.HP.HPXML
         public abstract byte[] SetLedmObject(XmlDataModel ledmObj, SetType setMethod, int timeOut);
         public abstract byte[] SetLedmObject(XmlDataModel ledmObj, SetType setMethod);
         public abstract void DeleteRequest(string url);
+
+        /// <summary>
+        /// Writes the tree with HTTP_PUT.
+        /// </summary>
+        public byte[] SetLedmObject(XmlDataModel ledmObj)
+        {
+            return this.SetLedmObject(ledmObj, SetType.HTTP_PUT);
+        }
+
         public abstract bool GetMultipleTreeObjects(ArrayList treeNames, out Hashtable treeObjects, out Hashtable treeResponses, int timeOut);
         public abstract bool GetMultipleTreeObjects(ArrayList treeNames, out Hashtable treeObjects, out Hashtable treeResponses);
         public abstract Hashtable GetMultipleTreeObjects(ArrayList treeNames, int timeOut);

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Specialized;
+using System.IO;
+using System.Reflection;
 
 namespace Com.HP.HPXML.Mapper
 {
@@ -35,6 +37,42 @@ namespace Com.HP.HPXML.Mapper
         protected XmlObjectManager ObjectManager
         {
             get { return this._objectManager; }
+        }
+
+        /// <summary>
+        /// Loads a string map: a .properties resource of key=value lines; lines starting with # are comments.
+        /// </summary>
+        /// <param name="assemblyName">assembly that embeds the resource</param>
+        /// <param name="resourceName">full resource name</param>
+        protected NameValueCollection LoadStringMap(string assemblyName, string resourceName)
+        {
+            NameValueCollection map = new NameValueCollection();
+            using (StreamReader reader = new StreamReader(Assembly.Load(assemblyName).GetManifestResourceStream(resourceName)))
+            {
+                string line;
+                while ((line = reader.ReadLine()) != null)
+                {
+                    int separator = line.IndexOf('=');
+                    if (!line.TrimStart().StartsWith("#") && separator > 0)
+                    {
+                        map[line.Substring(0, separator).Trim()] = line.Substring(separator + 1).Trim();
+                    }
+                }
+            }
+            return map;
+        }
+
+        /// <returns>the member of enumType named name</returns>
+        protected object GetEnumeration(string name, Type enumType)
+        {
+            return Enum.Parse(enumType, name);
+        }
+
+        /// <returns>the map's text for key; key itself when the map has none</returns>
+        protected static string GetMappedString(string key, NameValueCollection stringMap)
+        {
+            string value = stringMap[key];
+            return value != null ? value : key;
         }
 
         /// <summary>

@@ -7,6 +7,8 @@ namespace Com.HP.HPXML.PLSXML
     /// </summary>
     public class hpPlsdmStaticTree : PlsDataModel
     {
+        public static readonly string TopLevelTag = "hpPlsdmStaticTree";
+
         public hpPlsdmStaticTree() { }
 
         public hpPlsdmStaticTree(byte[] data) : base(data) { }
