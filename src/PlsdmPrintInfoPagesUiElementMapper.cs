@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using Com.HP.HPXML;
 using Com.HP.HPXML.PLSXML;
 using Com.HP.HPXML.Mapper;
-using Com.HP.LEDM;
-using Com.HP.LEDM.Attribute;
-using Hpservicecommunicator;
 using UiElementMapper = Com.HP.HPXML.Mapper.UiElementMapper;
 
 #pragma warning disable 0618        // i don't much like this literal way of turning off warnings

@@ -5,9 +5,6 @@ using System.Xml.Serialization;
 using Com.HP.HPXML;
 using Com.HP.HPXML.PLSXML;
 using Com.HP.HPXML.Mapper;
-using Com.HP.LEDM;
-using Com.HP.LEDM.Attribute;
-using Hpservicecommunicator;
 using UiElementMapper = Com.HP.HPXML.Mapper.UiElementMapper;
 
 #pragma warning disable 0618        // i don't much like this literal way of turning off warnings
@@ -74,20 +71,19 @@ namespace Com.HP.HPXML.Mapper
             {
                 // The raw sbyte code is turned to display text by way of the static tree's list
                 // and the string map.
-                return (string)GetMappedString((ValueType)_sysSetup.JamRecovery, _staticTreeObj.JamRecoveryList, _plsdmStringMap);
+                return (string)GetMappedString((ValueType)_sysSetup.JamRecovery, _staticTreeObj.JamRecoverySupport, _plsdmStringMap);
             }
             set
             {
-                // Reverse mapping runs through the enum map, not the string map, and the result is
-                // cast to sbyte, so codes must fit -128..127.
-                _sysSetup.JamRecovery = (sbyte)GetReverseMappedItem(value, _plsdmEnumMap, _staticTreeObj.JamRecoveryList);
+                // The result is cast to sbyte, so codes must fit -128..127.
+                _sysSetup.JamRecovery = (sbyte)GetReverseMappedItem(value, _plsdmStringMap, _staticTreeObj.JamRecoverySupport);
             }
         }
 
         public ArrayList JamRecoveryList
         {
             // The list comes from what the device reports as supported, translated for display.
-            get { return GetMappedEnumerationList(_staticTreeObj.JamRecoveryList, _plsdmStringMap, true); }
+            get { return GetMappedEnumerationList(_staticTreeObj.JamRecoverySupport, _plsdmStringMap, true); }
         }
 
         public bool AutoContinueSupported

@@ -1,3 +1,4 @@
+using System.Collections;
 using Com.HP.HPXML.PLSXML.StaticTree;
 
 namespace Com.HP.HPXML.PLSXML
@@ -31,5 +32,32 @@ namespace Com.HP.HPXML.PLSXML
         public bool PictBridgeFunctionalitySupported { get { return this.GetBoolean("PictBridgeFunctionalitySupported"); } }
         public bool DuplexFunctionalityEnabled { get { return this.GetBoolean("DuplexFunctionalityEnabled"); } }
         public bool DuplexFunctionalitySupported { get { return this.GetBoolean("DuplexFunctionalitySupported"); } }
+        public bool PsSupported { get { return this.GetBoolean("PsSupported"); } }
+        public Hashtable Pcl5cFontNumberRange { get { return this.GetTable<string>("Pcl5cFontNumberRange"); } }
+        public Hashtable Pcl5cFontPitchRange { get { return this.GetTable<string>("Pcl5cFontPitchRange"); } }
+        public Hashtable Pcl5cFontPointSizeRange { get { return this.GetTable<string>("Pcl5cFontPointSizeRange"); } }
+        public Hashtable Pcl5cFormLinesRange { get { return this.GetTable<string>("Pcl5cFormLinesRange"); } }
+        public Hashtable Pcl5cSymbolSetSupport { get { return this.GetTable<sbyte>("Pcl5cSymbolSetSupport"); } }
+        public Hashtable CourierSupport { get { return this.GetTable<sbyte>("CourierSupport"); } }
+        public Hashtable OrientationSupport { get { return this.GetTable<sbyte>("OrientationSupport"); } }
+        public Hashtable CopiesRange { get { return this.GetTable<string>("CopiesRange"); } }
+        public bool PrintInfoConfigPageSupported { get { return this.GetBoolean("PrintInfoConfigPageSupported"); } }
+        public int PrintInfoConfigPage { get { return this.GetValue<int>("PrintInfoConfigPage"); } }
+        public bool PrintInfoDemoPageSupported { get { return this.GetBoolean("PrintInfoDemoPageSupported"); } }
+        public int PrintInfoDemoPage { get { return this.GetValue<int>("PrintInfoDemoPage"); } }
+        public bool PrintInfoPCLFontListSupported { get { return this.GetBoolean("PrintInfoPCLFontListSupported"); } }
+        public int PrintInfoPCLFontList { get { return this.GetValue<int>("PrintInfoPCLFontList"); } }
+        public bool PrintInfoPclXLFontListSupported { get { return this.GetBoolean("PrintInfoPclXLFontListSupported"); } }
+        public int PrintInfoPclXLFontList { get { return this.GetValue<int>("PrintInfoPclXLFontList"); } }
+        public bool PrintInfoPSFontListSupported { get { return this.GetBoolean("PrintInfoPSFontListSupported"); } }
+        public int PrintInfoPSFontList { get { return this.GetValue<int>("PrintInfoPSFontList"); } }
+        public bool PrintInfoMenuStructureSupported { get { return this.GetBoolean("PrintInfoMenuStructureSupported"); } }
+        public int PrintInfoMenuStructure { get { return this.GetValue<int>("PrintInfoMenuStructure"); } }
+        public bool PrintInfoSuppliesStatusReportSupported { get { return this.GetBoolean("PrintInfoSuppliesStatusReportSupported"); } }
+        public int PrintInfoSuppliesStatusReport { get { return this.GetValue<int>("PrintInfoSuppliesStatusReport"); } }
+        public Hashtable JamRecoverySupport { get { return this.GetTable<sbyte>("JamRecoverySupport"); } }
+        public Hashtable ConnectionTimeoutRange { get { return this.GetTable<string>("ConnectionTimeoutRange"); } }
+        public Hashtable CartridgeLowThresholdRange { get { return this.GetTable<string>("CartridgeLowThresholdRange"); } }
+        public Hashtable DrumLowThresholdRange { get { return this.GetTable<string>("DrumLowThresholdRange"); } }
     }
 }
