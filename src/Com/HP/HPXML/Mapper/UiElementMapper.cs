@@ -24,6 +24,35 @@ namespace Com.HP.HPXML.Mapper
         {
         }
 
+        /// <summary>
+        /// The two e-mail addresses that alerts are sent to.
+        /// </summary>
+        public enum UiEmailAddressIds
+        {
+            ADDRESSONE,
+            ADDRESSTWO
+        }
+
+        /// <summary>
+        /// The alerts the device can send by e-mail.
+        /// </summary>
+        public enum UiEmailAlertList
+        {
+            PRINTINSUFMEM,
+            PRINTENGMISPICK,
+            PRINTENGJAM,
+            PRINTENGDOOROPEN,
+            PRINTENGPAPEROUT,
+            PRINTENGMANUALFEED,
+            PRINTENGUNEXPECTEDSIZE,
+            PRINTENGCARTRIDGELOW,
+            PRINTENGIMAGEDRUMLOW,
+            PRINTENGCARTRIDGEREPLACEIMAGEDRUM,
+            PRINTENGREPLACECARTRIDGE,
+            NONHPSUPPLY,
+            UNAUTHORIZEDSUPPLY
+        }
+
         private XmlObjectManager _objectManager;
 
         protected UiElementMapper(XmlObjectManager xmlObjManager)

@@ -31,5 +31,7 @@ namespace Com.HP.HPXML.PLSXML
         public bool PictBridgeFunctionalitySupported { get { return this.GetBoolean("PictBridgeFunctionalitySupported"); } }
         public bool DuplexFunctionalityEnabled { get { return this.GetBoolean("DuplexFunctionalityEnabled"); } }
         public bool DuplexFunctionalitySupported { get { return this.GetBoolean("DuplexFunctionalitySupported"); } }
+        public System.Collections.Hashtable EmailAddressAlertSupport { get { return this.GetTable<short>("EmailAddressAlertSupport"); } }
+        public int EmailAddr1StringLength { get { return this.GetValue<int>("EmailAddr1StringLength"); } }
     }
 }
