@@ -59,5 +59,7 @@ namespace Com.HP.HPXML.PLSXML
         public Hashtable ConnectionTimeoutRange { get { return this.GetTable<string>("ConnectionTimeoutRange"); } }
         public Hashtable CartridgeLowThresholdRange { get { return this.GetTable<string>("CartridgeLowThresholdRange"); } }
         public Hashtable DrumLowThresholdRange { get { return this.GetTable<string>("DrumLowThresholdRange"); } }
+        public System.Collections.Hashtable EmailAddressAlertSupport { get { return this.GetTable<short>("EmailAddressAlertSupport"); } }
+        public int EmailAddr1StringLength { get { return this.GetValue<int>("EmailAddr1StringLength"); } }
     }
 }
