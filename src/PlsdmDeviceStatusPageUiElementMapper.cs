@@ -5,7 +5,6 @@ using System.Reflection;
 
 using Com.HP.HPXML;
 using Com.HP.HPXML.PLSXML;
-using Com.HP.HPXML.PLSXML.ConfigData;
 using Com.HP.HPXML.PLSXML.StaticTree;
 /// <summary>
 /// Maps PLSDM data to HPMPA UI data Model 
@@ -25,7 +24,7 @@ namespace Com.HP.HPXML.Mapper
         // We don't usually need a raw object. The purpose of this object 
         // is to get a work around for the 'ToString()' method that doesn't
         // provide information about bit flags. 
-        private StaticTree.Phx _rawStaticTreeObj;
+        private Phx _rawStaticTreeObj;
 
         private short _statusCode;
         #endregion Private data members 

@@ -5,5 +5,6 @@ namespace Com.HP.HPXML.Mapper
     /// </summary>
     public class AlertTableData
     {
+        public UiElementMapper.UiAlertSeverity alertSeverity;
     }
 }

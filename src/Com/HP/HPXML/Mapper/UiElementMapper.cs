@@ -15,6 +15,66 @@ namespace Com.HP.HPXML.Mapper
         /// </summary>
         public enum UiStatusCategory
         {
+            None,
+            InputNormal,
+            PowersaveMode,
+            Cancel,
+            InputJam,
+            OutputJam,
+            CoverOpen,
+            CartridgeMissing,
+            PaperOut,
+            ManualFeed,
+            JobCanceledInsufficientMemory,
+            PrinterBusy,
+            ServiceErrorNumericRestartDevice,
+            ScanRequestRejectedUnknownFailure,
+            InternalError,
+            ScanRequestRejectedAdfNotLoaded,
+            OutputNormal,
+            DemoMessage,
+            MakingCopiesNUp,
+            MakingCopiesFitToPage,
+            CopyInProgress,
+            ScanRequestRejectedButtonPress,
+            ScanRequestRejectedScannerLocked,
+            ScanJobStarted,
+            ScanRequestRejectedMissingPC,
+            ScanRequestRejectedNetworkAlert,
+            FaxStatusDeviceMemoryFull,
+            FaxStatusDialPhoneNumberOutbound,
+            FaxStatusNoFaxWebJetDialTone,
+            FaxStatusNoAnswerAVA,
+            FaxStatusRedialPending,
+            FaxStatusConnectingOutbound,
+            FaxStatusTransmitting,
+            FaxStatusTransmittedPagesCounter,
+            FaxStatusPrinterBusyingWantsToTransmitNotify,
+            FaxStatusUnknownSenderStatus,
+            FaxStatusReceivedPagesCounter,
+            PrinterIsCleaning,
+            ManualDuplex,
+            InputTrayMismatch,
+            OutputBinFull,
+            LoadOtherPrinterDriverIncorrectMedia,
+            ReplaceSupply,
+            NonHPSuppliesInstalled,
+            ReinstallInkCartridge,
+            CartridgeProtection,
+            InstallationProblem,
+            RecycledBlackSupply,
+            UVSensorCalibration,
+            RotatingPickupRollerNoPaper,
+            SupplyOut,
+            SupplyMemoryLock,
+            IncompatibleUSBCartridge,
+            PhotoPrintJobStarted,
+            PhotoNoMemoryCardFound,
+            PhotoPrintJobStartFailedNoPhotosFound,
+            PhotoProofSheetRotated180DegWarning,
+            PhotoProofSheetNotDetected,
+            PhotoMemoryCardUnreadable,
+            PhotoMemoryCardsDisabled
         }
 
         /// <summary>
@@ -22,6 +82,16 @@ namespace Com.HP.HPXML.Mapper
         /// </summary>
         public enum UiConsumableLabelCodes
         {
+        }
+
+        /// <summary>
+        /// Severities of the device's alerts.
+        /// </summary>
+        public enum UiAlertSeverity
+        {
+            WARNING,
+            CRITICAL,
+            UNPROCESSED
         }
 
         private XmlObjectManager _objectManager;

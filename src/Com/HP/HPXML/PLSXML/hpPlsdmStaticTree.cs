@@ -31,5 +31,10 @@ namespace Com.HP.HPXML.PLSXML
         public bool PictBridgeFunctionalitySupported { get { return this.GetBoolean("PictBridgeFunctionalitySupported"); } }
         public bool DuplexFunctionalityEnabled { get { return this.GetBoolean("DuplexFunctionalityEnabled"); } }
         public bool DuplexFunctionalitySupported { get { return this.GetBoolean("DuplexFunctionalitySupported"); } }
+        public int DeviceDescriptionStringLength { get { return this.GetValue<int>("DeviceDescriptionStringLength"); } }
+        public int AssetNumberStringLength { get { return this.GetValue<int>("AssetNumberStringLength"); } }
+        public int CompanyNameStringLength { get { return this.GetValue<int>("CompanyNameStringLength"); } }
+        public int ContactPersonStringLength { get { return this.GetValue<int>("ContactPersonStringLength"); } }
+        public PlsdmStaticStringTable DeviceStatusCodeSupport { get { return new PlsdmStaticStringTable(this.GetTable<short>("DeviceStatusCodeSupport")); } }
     }
 }

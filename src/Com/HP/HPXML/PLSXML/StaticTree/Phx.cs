@@ -11,5 +11,7 @@ namespace Com.HP.HPXML.PLSXML.StaticTree
         public Phx() { }
 
         public Phx(string xml) : base(xml) { }
+
+        public AlertDeviceStatusSupport AlertDeviceStatusSupport { get { return this.GetObject<AlertDeviceStatusSupport>("AlertDeviceStatusSupport"); } }
     }
 }

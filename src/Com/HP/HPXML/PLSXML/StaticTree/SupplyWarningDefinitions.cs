@@ -1,0 +1,10 @@
+namespace Com.HP.HPXML.PLSXML.StaticTree
+{
+    /// <summary>
+    /// Status codes of the supplies' warnings.
+    /// </summary>
+    public class SupplyWarningDefinitions
+    {
+        public short OrderBlack;
+    }
+}
