@@ -75,12 +75,12 @@ namespace PLSDM.Tests
             using (SampleDevice device = new SampleDevice())
             {
                 EventLogPageElementMapper page = (EventLogPageElementMapper)device.Open().GetUiElementMapper("PlsdmEventLogPageUiElementMapper");
-                Assert.Equal(3, page.NumberEntriesInUse);
+                Assert.Equal(6, page.NumberEntriesInUse);
                 Assert.Equal(50, page.MaximumNumberOfEntries);
                 EventLogEntry[] entries = page.EventLogEntryList;
-                Assert.Equal(3, entries.Length);
+                Assert.Equal(6, entries.Length);
                 Assert.Equal(new object[] { 1, "13.0000", 1532 }, new object[] { entries[0].Id, entries[0].Code, entries[0].PageCount });
-                Assert.Equal(new object[] { 3, "79.0000", 2210 }, new object[] { entries[2].Id, entries[2].Code, entries[2].PageCount });
+                Assert.Equal(new object[] { 5, "79.0000", 2210 }, new object[] { entries[4].Id, entries[4].Code, entries[4].PageCount });
             }
         }
 

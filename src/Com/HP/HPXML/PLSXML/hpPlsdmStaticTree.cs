@@ -59,7 +59,12 @@ namespace Com.HP.HPXML.PLSXML
         public Hashtable ConnectionTimeoutRange { get { return this.GetTable<string>("ConnectionTimeoutRange"); } }
         public Hashtable CartridgeLowThresholdRange { get { return this.GetTable<string>("CartridgeLowThresholdRange"); } }
         public Hashtable DrumLowThresholdRange { get { return this.GetTable<string>("DrumLowThresholdRange"); } }
-        public System.Collections.Hashtable EmailAddressAlertSupport { get { return this.GetTable<short>("EmailAddressAlertSupport"); } }
+        public Hashtable EmailAddressAlertSupport { get { return this.GetTable<short>("EmailAddressAlertSupport"); } }
         public int EmailAddr1StringLength { get { return this.GetValue<int>("EmailAddr1StringLength"); } }
+        public int DeviceDescriptionStringLength { get { return this.GetValue<int>("DeviceDescriptionStringLength"); } }
+        public int AssetNumberStringLength { get { return this.GetValue<int>("AssetNumberStringLength"); } }
+        public int CompanyNameStringLength { get { return this.GetValue<int>("CompanyNameStringLength"); } }
+        public int ContactPersonStringLength { get { return this.GetValue<int>("ContactPersonStringLength"); } }
+        public PlsdmStaticStringTable DeviceStatusCodeSupport { get { return new PlsdmStaticStringTable(this.GetTable<short>("DeviceStatusCodeSupport")); } }
     }
 }
