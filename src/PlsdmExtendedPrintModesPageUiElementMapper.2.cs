@@ -19,30 +19,30 @@ namespace Com.HP.HPXML.Mapper
             // falls through to default.
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     // GetFusingSetting picks the fusing part of this media type's settings, and
                     // FusingList is the only list it is checked against here.
                     return GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.HPMatte90gMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.HPMatte90gMediaType),
                         _printModes.TonerList, _plsdmStringMap);
                 // The transfer value is mapped against TransferList, not DuplexTransferList, even
                 // though both describe transfer.
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.HPMatte90gMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                // Duplex transfer has its own getter and its own list, separate from TransferMode.
+                // Duplex transfer has its own getter and its own list, separate from Transfer.
                 // The two rows can therefore show different labels for the same media type.
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPMatte90gMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
                 // Discharge pairs GetDischargeSetting with DischargeList. It is the last of the
                 // five rows, and a new mode would need its own case added here and in every
                 // sibling method.
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPMatte90gMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -62,23 +62,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.HPMatte105gMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.HPMatte105gMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.HPMatte105gMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPMatte105gMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPMatte105gMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -95,23 +95,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.HPMatte120gMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.HPMatte120gMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.HPMatte120gMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPMatte120gMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPMatte120gMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -127,23 +127,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.HPMatte160gMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.HPMatte160gMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.HPMatte160gMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPMatte160gMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPMatte160gMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -160,20 +160,20 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.HPCoverMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.HPCoverMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.HPCoverMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPCoverMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.HPCoverMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
                 default:
@@ -189,25 +189,25 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
-                        _printModes.GetFusingSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
+                        _printModes.GetFusingSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
-                        _printModes.GetTonerSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
+                        _printModes.GetTonerSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
-                        _printModes.GetTransferSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
+                        _printModes.GetTransferSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
-                        _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
+                        _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
-                        _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
+                        _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
                 default:
                     return null;
@@ -221,26 +221,26 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
                         _printModes.TonerList, _plsdmStringMap);
 
                 // The transfer row for this media type, again kept apart from the duplex transfer
                 // row below it.
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPGlossy160gMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -256,23 +256,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.HPTriGlossy160gMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.HPTriGlossy160gMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.HPTriGlossy160gMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPTriGlossy160gMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPTriGlossy160gMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -289,25 +289,25 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
-                        _printModes.GetFusingSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
+                        _printModes.GetFusingSetting(_printModes.PrintModesObj.HPGlossyPhotoMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
-                        _printModes.GetTonerSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
+                        _printModes.GetTonerSetting(_printModes.PrintModesObj.HPGlossyPhotoMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
-                        _printModes.GetTransferSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
+                        _printModes.GetTransferSetting(_printModes.PrintModesObj.HPGlossyPhotoMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
-                        _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
+                        _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPGlossyPhotoMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
-                        _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPGlossy130gMediaType),
+                        _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPGlossyPhotoMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
                 default:
                     return null;
@@ -321,20 +321,20 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.HPPhotoMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.HPPhotoMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.HPPhotoMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPPhotoMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPPhotoMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -351,23 +351,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.HPPhotoPlusMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.HPPhotoPlusMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.HPPhotoPlusMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HPPhotoPlusMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.HPPhotoPlusMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -384,20 +384,20 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.LightMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.LightMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.LightMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.LightMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.LightMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
                 default:
@@ -413,21 +413,21 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.MidWeightMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.MidWeightMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.MidWeightMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.MidWeightMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.MidWeightMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -444,20 +444,20 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.HeavyMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.HeavyMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.HeavyMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HeavyMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.HeavyMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
                 default:
@@ -472,23 +472,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.ExtraHeavyMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.ExtraHeavyMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.ExtraHeavyMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.ExtraHeavyMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.ExtraHeavyMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -504,22 +504,22 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.HeavyGlossMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.HeavyGlossMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.HeavyGlossMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HeavyGlossMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.HeavyGlossMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -536,23 +536,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.XtraHeavyGlossyMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.XtraHeavyGlossyMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.XtraHeavyGlossyMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.XtraHeavyGlossyMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.XtraHeavyGlossyMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -568,23 +568,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.CardGlossyMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.CardGlossyMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.CardGlossyMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.CardGlossyMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.CardGlossyMediaType),
                         _printModes.DischargeList, _plsdmStringMap);
@@ -601,23 +601,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.FusingMode:
+                case UiExtendedPrintModeTypes.Fusing:
                     return GetMappedString(
                         _printModes.GetFusingSetting(_printModes.PrintModesObj.TransparencyMediaType),
                         _printModes.FusingList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TonerMode:
+                case UiExtendedPrintModeTypes.Toner:
                     return GetMappedString(
                         _printModes.GetTonerSetting(_printModes.PrintModesObj.TransparencyMediaType),
                         _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TransferMode:
+                case UiExtendedPrintModeTypes.Transfer:
                     return GetMappedString(
                         _printModes.GetTransferSetting(_printModes.PrintModesObj.TransparencyMediaType),
                         _printModes.TransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DuplexTransferMode:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     return GetMappedString(
                         _printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.TransparencyMediaType),
                         _printModes.DuplexTransferList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.DischargeMode:
+                case UiExtendedPrintModeTypes.Discharge:
                     return GetMappedString(
                         _printModes.GetDischargeSetting(_printModes.PrintModesObj.TransparencyMediaType),
                         _printModes.DischargeList, _plsdmStringMap);

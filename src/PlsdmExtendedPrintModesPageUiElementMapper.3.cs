@@ -1,6 +1,3 @@
-using Com.HP.HPXML.Core;
-using Com.HP.HPXML.DataModel;
-using Com.HP.HPXML.Interfaces;
 using Com.HP.HPXML.PLSXML;
 
 namespace Com.HP.HPXML.Mapper
@@ -26,18 +23,18 @@ namespace Com.HP.HPXML.Mapper
 			// adding a case to every getter and setter in this class.
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					// The value list passed to GetMappedString has to match the getter used. If
 					// the fusing list were paired with the discharge value, the wrong text or no
 					// text would be shown.
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.LabelsMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.LabelsMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.LabelsMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.LabelsMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.LabelsMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			// Reached only for print mode types outside the five cases above.
@@ -54,15 +51,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.LetterheadMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.LetterheadMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.LetterheadMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.LetterheadMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.LetterheadMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -78,15 +75,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.EnvelopeMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.EnvelopeMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.EnvelopeMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.EnvelopeMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.EnvelopeMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -102,15 +99,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.HeavyEnvelopeMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HeavyEnvelopeMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.HeavyEnvelopeMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.HeavyEnvelopeMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.HeavyEnvelopeMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -126,15 +123,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.PreprintedMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.PreprintedMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.PreprintedMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.PreprintedMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.PreprintedMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -150,15 +147,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.PrepunchedMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.PrepunchedMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.PrepunchedMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.PrepunchedMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.PrepunchedMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -174,15 +171,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.ColoredMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.ColoredMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.ColoredMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.ColoredMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.ColoredMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -198,15 +195,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.BondMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.BondMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.BondMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.BondMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.BondMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -222,15 +219,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.RecycledMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.RecycledMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.RecycledMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.RecycledMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.RecycledMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -246,15 +243,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.RoughMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.RoughMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.RoughMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.RoughMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.RoughMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -270,15 +267,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.HeavyRoughMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.HeavyRoughMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.HeavyRoughMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.HeavyRoughMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.HeavyRoughMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -294,15 +291,15 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-                case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+                case UiExtendedPrintModeTypes.Discharge:
 					return base.GetMappedString(_printModes.GetDischargeSetting(_printModes.PrintModesObj.ToughMediaType), _printModes.DischargeList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					return base.GetMappedString(_printModes.GetDuplexTransferSetting(_printModes.PrintModesObj.ToughMediaType), _printModes.DuplexTransferList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					return base.GetMappedString(_printModes.GetFusingSetting(_printModes.PrintModesObj.ToughMediaType), _printModes.FusingList, _plsdmStringMap);
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					return base.GetMappedString(_printModes.GetTonerSetting(_printModes.PrintModesObj.ToughMediaType), _printModes.TonerList, _plsdmStringMap);
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
 					return base.GetMappedString(_printModes.GetTransferSetting(_printModes.PrintModesObj.ToughMediaType), _printModes.TransferList, _plsdmStringMap);
 			}
 			return null;
@@ -320,7 +317,7 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					// The display text is turned back into a stored value by searching the same
 					// discharge list the getters use to build the text, but read from
 					// _printModesRead. The result is written into _printModes, so the read side
@@ -330,21 +327,21 @@ namespace Com.HP.HPXML.Mapper
 					// _printModes.PrintModesObj, which is what the getters read from.
 					_printModes.SetDischargeSetting(_printModesRead.PrintModesObj.PlainMediaType, dischargeSetting);
 					break;
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					// The reverse lookup is tied to the duplex transfer list. Passing a value
 					// taken from another list would fail to match, or match the wrong entry.
 					sbyte duplexSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DuplexTransferList);
 					_printModes.SetDuplexTransferSetting(_printModesRead.PrintModesObj.PlainMediaType, duplexSetting);
 					break;
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					sbyte fusingSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.FusingList);
 					_printModes.SetFusingSetting(_printModesRead.PrintModesObj.PlainMediaType, fusingSetting);
 					break;
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					sbyte tonerSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TonerList);
 					_printModes.SetTonerSetting(_printModesRead.PrintModesObj.PlainMediaType, tonerSetting);
 					break;
-				case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Transfer:
 					sbyte transferSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TransferList);
 					_printModes.SetTransferSetting(_printModesRead.PrintModesObj.PlainMediaType, transferSetting);
 					break;
@@ -362,23 +359,23 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					sbyte dischargeSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DischargeList);
 					_printModes.SetDischargeSetting(_printModesRead.PrintModesObj.HPMatte90gMediaType, dischargeSetting);
 					break;
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					sbyte duplexSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DuplexTransferList);
 					_printModes.SetDuplexTransferSetting(_printModesRead.PrintModesObj.HPMatte90gMediaType, duplexSetting);
 					break;
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					sbyte fusingSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.FusingList);
 					_printModes.SetFusingSetting(_printModesRead.PrintModesObj.HPMatte90gMediaType, fusingSetting);
 					break;
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					sbyte tonerSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TonerList);
 					_printModes.SetTonerSetting(_printModesRead.PrintModesObj.HPMatte90gMediaType, tonerSetting);
 					break;
-				case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Transfer:
 					sbyte transferSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TransferList);
 					_printModes.SetTransferSetting(_printModesRead.PrintModesObj.HPMatte90gMediaType, transferSetting);
 					break;
@@ -396,23 +393,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch (printModeType)
             {
-                case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+                case UiExtendedPrintModeTypes.Discharge:
                     sbyte dischargeSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DischargeList);
                     _printModes.SetDischargeSetting(_printModesRead.PrintModesObj.HPMatte105gMediaType, dischargeSetting);
                     break;
-                case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     sbyte duplexSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DuplexTransferList);
                     _printModes.SetDuplexTransferSetting(_printModesRead.PrintModesObj.HPMatte105gMediaType, duplexSetting);
                     break;
-                case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+                case UiExtendedPrintModeTypes.Fusing:
                     sbyte fusingSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.FusingList);
                     _printModes.SetFusingSetting(_printModesRead.PrintModesObj.HPMatte105gMediaType, fusingSetting);
                     break;
-                case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Toner:
                     sbyte tonerSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TonerList);
                     _printModes.SetTonerSetting(_printModesRead.PrintModesObj.HPMatte105gMediaType, tonerSetting);
                     break;
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
                     sbyte transferSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TransferList);
                     _printModes.SetTransferSetting(_printModesRead.PrintModesObj.HPMatte105gMediaType, transferSetting);
                     break;
@@ -429,23 +426,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch(printModeType)
             {
-                case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+                case UiExtendedPrintModeTypes.Discharge:
                     sbyte dischargeSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DischargeList);
                     _printModes.SetDischargeSetting(_printModesRead.PrintModesObj.HPMatte120gMediaType, dischargeSetting);
                     break;
-                case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     sbyte duplexSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DuplexTransferList);
                     _printModes.SetDuplexTransferSetting(_printModesRead.PrintModesObj.HPMatte120gMediaType, duplexSetting);
                     break;
-                case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+                case UiExtendedPrintModeTypes.Fusing:
                     sbyte fusingSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.FusingList);
                     _printModes.SetFusingSetting(_printModesRead.PrintModesObj.HPMatte120gMediaType, fusingSetting);
                     break;
-                case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Toner:
                     sbyte tonerSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TonerList);
                     _printModes.SetTonerSetting(_printModesRead.PrintModesObj.HPMatte120gMediaType, tonerSetting);
                     break;
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
                     sbyte transferSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TransferList);
                     _printModes.SetTransferSetting(_printModesRead.PrintModesObj.HPMatte120gMediaType, transferSetting);
                     break;
@@ -462,23 +459,23 @@ namespace Com.HP.HPXML.Mapper
         {
             switch(printModeType)
             {
-                case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+                case UiExtendedPrintModeTypes.Discharge:
                     sbyte dischargeSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DischargeList);
                     _printModes.SetDischargeSetting(_printModesRead.PrintModesObj.HPMatte160gMediaType, dischargeSetting);
                     break;
-                case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.DuplexTransfer:
                     sbyte duplexSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DuplexTransferList);
                     _printModes.SetDuplexTransferSetting(_printModesRead.PrintModesObj.HPMatte160gMediaType, duplexSetting);
                     break;
-                case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+                case UiExtendedPrintModeTypes.Fusing:
                     sbyte fusingSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.FusingList);
                     _printModes.SetFusingSetting(_printModesRead.PrintModesObj.HPMatte160gMediaType, fusingSetting);
                     break;
-                case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Toner:
                     sbyte tonerSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TonerList);
                     _printModes.SetTonerSetting(_printModesRead.PrintModesObj.HPMatte160gMediaType, tonerSetting);
                     break;
-                case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+                case UiExtendedPrintModeTypes.Transfer:
                     sbyte transferSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TransferList);
                     _printModes.SetTransferSetting(_printModesRead.PrintModesObj.HPMatte160gMediaType, transferSetting);
                     break;
@@ -495,25 +492,25 @@ namespace Com.HP.HPXML.Mapper
 		{
 			switch(printModeType)
 			{
-				case UiExtendedPrintModeTypes.DISCHARGE_LANGUAGE:
+				case UiExtendedPrintModeTypes.Discharge:
 					sbyte dischargeSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DischargeList);
 					// Every case in this method targets HPCoverMediaType, so changing the target
 					// here means changing all five cases together.
 					_printModes.SetDischargeSetting(_printModesRead.PrintModesObj.HPCoverMediaType, dischargeSetting);
 					break;
-				case UiExtendedPrintModeTypes.DUPLEX_TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.DuplexTransfer:
 					sbyte duplexSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.DuplexTransferList);
 					_printModes.SetDuplexTransferSetting(_printModesRead.PrintModesObj.HPCoverMediaType, duplexSetting);
 					break;
-				case UiExtendedPrintModeTypes.FUSING_LANGUAGE:
+				case UiExtendedPrintModeTypes.Fusing:
 					sbyte fusingSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.FusingList);
 					_printModes.SetFusingSetting(_printModesRead.PrintModesObj.HPCoverMediaType, fusingSetting);
 					break;
-				case UiExtendedPrintModeTypes.TONER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Toner:
 					sbyte tonerSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TonerList);
 					_printModes.SetTonerSetting(_printModesRead.PrintModesObj.HPCoverMediaType, tonerSetting);
 					break;
-				case UiExtendedPrintModeTypes.TRANSFER_LANGUAGE:
+				case UiExtendedPrintModeTypes.Transfer:
 					sbyte transferSetting = (sbyte)base.GetReverseMappedItem(value, _plsdmStringMap, _printModesRead.TransferList);
 					_printModes.SetTransferSetting(_printModesRead.PrintModesObj.HPCoverMediaType, transferSetting);
 					break;

@@ -1,11 +1,3 @@
-using Com.HP.Framework.Logger;
-using Com.HP.Framework.Common.Util;
-using Com.HP.HPLIP;
-using Com.HP.HPLIP.DeviceModelMapper;
-using Com.HP.HPLIP.PLSDM;
-using Com.HP.HPLIP.Job;
-using Com.HP.HPLIP.AttributeHandler;
-using Com.HP.HPXML.DM;
 using Com.HP.HPXML.PLSXML;
 
 namespace Com.HP.HPXML.Mapper

@@ -1,17 +1,7 @@
 using System;
 using System.Web;
 using System.Collections;
-using Com.HP.DM.Core.DeviceEnums;
-using Com.HP.DM.Core.DeviceMaps;
-using Com.HP.DM.Common.Classes;
-using Com.HP.DM.Common.Devices;
-using Com.HP.DM.Control.HPCommIF;
-using Com.HP.DM.Control.PLSCommIF;
-using Com.HP.DM.Control.HPPrinterObjects;
-using Com.HP.PageCounts;
 using Com.HP.HPXML.PLSXML;
-using Com.HP.HPXML.Origami;
-using Com.HP.HPXML.HtmlPages;
 
 namespace Com.HP.HPXML.Mapper
 {

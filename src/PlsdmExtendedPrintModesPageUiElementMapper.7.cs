@@ -1,5 +1,4 @@
 using System.Collections;
-using Com.HP.HPToolkit;
 using Com.HP.HPXML.PLSXML;
 
 namespace Com.HP.HPXML.Mapper

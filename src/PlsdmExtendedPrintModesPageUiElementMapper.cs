@@ -8,7 +8,7 @@ namespace Com.HP.HPXML.Mapper
    /// <summary>
    /// <para>PlsdmExtendedPrintModesPageUiElementMapper is the Mapper for the extended print modes.</para>
    /// </summary>
-   public class PlsdmExtendedPrintModesPageUiElementMapper : PlsdmUiElementMapper, ExtendedPrintModesPageElementMapper
+   public partial class PlsdmExtendedPrintModesPageUiElementMapper : PlsdmUiElementMapper, ExtendedPrintModesPageElementMapper
    {
       /// <summary>
       /// In settable mode this holds a fresh settable object; otherwise it is the same tree object

@@ -24,6 +24,18 @@ namespace Com.HP.HPXML.Mapper
         {
         }
 
+        /// <summary>
+        /// The settings an extended print mode holds for each media type.
+        /// </summary>
+        public enum UiExtendedPrintModeTypes
+        {
+            Discharge,
+            DuplexTransfer,
+            Fusing,
+            Toner,
+            Transfer
+        }
+
         private XmlObjectManager _objectManager;
 
         protected UiElementMapper(XmlObjectManager xmlObjManager)
