@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Specialized;
 
 using Com.HP.HPXML;
-using Com.HP.HPXML.DM;
-using Com.HP.HPXML.DM.Managed;
 using Com.HP.HPXML.Mapper;
 using Com.HP.HPXML.PLSXML;
 

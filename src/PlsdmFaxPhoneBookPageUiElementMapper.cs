@@ -277,14 +277,13 @@ namespace Com.HP.HPXML.Mapper
         }
 
         /// <summary>
-        /// Remove all entries by replacing the phone book list with a single empty slot.
+        /// Remove all entries by replacing the phone book list with an empty one.
         /// </summary>
         public void RemoveAllFaxPhoneBookEntries()
         {
             hpPlsdmFaxPhoneBook.FaxPhoneBookSettings[] emptyFaxPhoneBookSettingsArray = 
-                    new hpPlsdmFaxPhoneBook.FaxPhoneBookSettings[1];
+                    new hpPlsdmFaxPhoneBook.FaxPhoneBookSettings[0];
 
-            // The single slot is null, and WriteSettings reads entry.PhoneNumber on each slot.
             _faxPhoneBook.FaxPhoneBookList = emptyFaxPhoneBookSettingsArray;
         }
 

@@ -1,13 +1,11 @@
 using System;
 using System.Collections;
 
-using Hpservicecommunicator;
 
 
 using Com.HP.HPXML;
 using Com.HP.HPXML.Mapper;
 using Com.HP.HPXML.PLSXML;
-using Com.HP.LEDM;
 
 
 namespace Com.HP.HPXML.Mapper
@@ -86,7 +84,7 @@ namespace Com.HP.HPXML.Mapper
       {
           _faxTasks.IsFaxUploadEnabled = true;
           _faxTasks.FaxMasterHostname = hostname;
-          WriteSettings(_faxTasks);
+          WriteSettings(_faxTasks, XmlObjectManager.SetType.REMOTE_SET);
           success = true;
       }
       return success;

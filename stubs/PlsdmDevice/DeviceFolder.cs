@@ -1,5 +1,6 @@
 // Stand-in for the printer: not the device's firmware, only enough of it for the library to run.
 using System.IO;
+using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 using Com.HP.HPXML;
@@ -21,8 +22,9 @@ namespace PlsdmDevice
 
         /// <summary>
         /// GET serves the file (404 if none). PUT or POST with an XML body replaces the stored
-        /// tree's top-level elements by the body's same-named ones and adds the new ones; any other
-        /// body is appended to the file's .log beside it.
+        /// tree's top-level elements by the body's same-named ones and adds the new ones; a stored
+        /// element whose items carry an IDNumber holds numbered slots, of which only the ones the
+        /// body names are replaced. Any other body is appended to the file's .log beside it.
         /// </summary>
         public HPServiceCommunicator.DeviceResponse Answer(string method, string url, string body)
         {
@@ -56,6 +58,21 @@ namespace PlsdmDevice
                         if (old == null)
                         {
                             stored.Add(element);
+                        }
+                        else if (old.Elements().Any(item => item.Element("IDNumber") != null))
+                        {
+                            foreach (XElement item in element.Elements())
+                            {
+                                XElement slot = old.Elements().FirstOrDefault(s => (string)s.Element("IDNumber") == (string)item.Element("IDNumber"));
+                                if (slot == null)
+                                {
+                                    old.Add(item);
+                                }
+                                else
+                                {
+                                    slot.ReplaceWith(item);
+                                }
+                            }
                         }
                         else
                         {

@@ -90,5 +90,27 @@ namespace Com.HP.HPXML.Mapper
             }
             return selectedItem;
         }
+
+        /// <summary>
+        /// Replaces the array by one of arrayType a slot longer, the entries kept; a null array
+        /// becomes a one-slot array.
+        /// </summary>
+        protected void GrowArrayByOne(ref Array arrayToGrow, Type arrayType)
+        {
+            Array grown = Array.CreateInstance(arrayType, arrayToGrow == null ? 1 : arrayToGrow.Length + 1);
+            if (arrayToGrow != null)
+            {
+                Array.Copy(arrayToGrow, grown, arrayToGrow.Length);
+            }
+            arrayToGrow = grown;
+        }
+
+        /// <summary>
+        /// Puts the item into the array's last slot (the one GrowArrayByOne added).
+        /// </summary>
+        protected void AddEntryToEndOfArray(ref Array arrayToAdd, object itemToAdd)
+        {
+            arrayToAdd.SetValue(itemToAdd, arrayToAdd.Length - 1);
+        }
     }
 }

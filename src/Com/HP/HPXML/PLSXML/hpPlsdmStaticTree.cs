@@ -31,5 +31,11 @@ namespace Com.HP.HPXML.PLSXML
         public bool PictBridgeFunctionalitySupported { get { return this.GetBoolean("PictBridgeFunctionalitySupported"); } }
         public bool DuplexFunctionalityEnabled { get { return this.GetBoolean("DuplexFunctionalityEnabled"); } }
         public bool DuplexFunctionalitySupported { get { return this.GetBoolean("DuplexFunctionalitySupported"); } }
+        public int BlockFaxNumberStringLength { get { return this.GetValue<int>("BlockFaxNumberStringLength"); } }
+        public int NumFaxPhoneBookEntries { get { return this.GetValue<int>("NumFaxPhoneBookEntries"); } }
+        public int NumOneTouchKeys { get { return this.GetValue<int>("NumOneTouchKeys"); } }
+        public int FaxPhoneBookPhoneNumberStringLength { get { return this.GetValue<int>("FaxPhoneBookPhoneNumberStringLength"); } }
+        public int FaxPhoneBookNameStringLength { get { return this.GetValue<int>("FaxPhoneBookNameStringLength"); } }
+        public int FaxUploadStateActiveSupport { get { return this.GetValue<int>("FaxUploadStateActiveSupport"); } }
     }
 }
