@@ -26,7 +26,8 @@ namespace Com.HP.HPXML
         {
             HTTP_PUT,
             HTTP_POST,
-            Partial
+            Partial,
+            REMOTE_SET
         }
 
         /// <summary>

@@ -66,5 +66,11 @@ namespace Com.HP.HPXML.PLSXML
         public int CompanyNameStringLength { get { return this.GetValue<int>("CompanyNameStringLength"); } }
         public int ContactPersonStringLength { get { return this.GetValue<int>("ContactPersonStringLength"); } }
         public PlsdmStaticStringTable DeviceStatusCodeSupport { get { return new PlsdmStaticStringTable(this.GetTable<short>("DeviceStatusCodeSupport")); } }
+        public int BlockFaxNumberStringLength { get { return this.GetValue<int>("BlockFaxNumberStringLength"); } }
+        public int NumFaxPhoneBookEntries { get { return this.GetValue<int>("NumFaxPhoneBookEntries"); } }
+        public int NumOneTouchKeys { get { return this.GetValue<int>("NumOneTouchKeys"); } }
+        public int FaxPhoneBookPhoneNumberStringLength { get { return this.GetValue<int>("FaxPhoneBookPhoneNumberStringLength"); } }
+        public int FaxPhoneBookNameStringLength { get { return this.GetValue<int>("FaxPhoneBookNameStringLength"); } }
+        public int FaxUploadStateActiveSupport { get { return this.GetValue<int>("FaxUploadStateActiveSupport"); } }
     }
 }
