@@ -5,9 +5,6 @@ using System.Xml.Serialization;
 using Com.HP.HPXML;
 using Com.HP.HPXML.PLSXML;
 using Com.HP.HPXML.Mapper;
-using Com.HP.LEDM;
-using Com.HP.LEDM.Attribute;
-using Hpservicecommunicator;
 using UiElementMapper = Com.HP.HPXML.Mapper.UiElementMapper;
 
 #pragma warning disable 0618        // i don't much like this literal way of turning off warnings
@@ -30,8 +27,6 @@ namespace Com.HP.HPXML.Mapper
         public PlsdmNetworkAdvancedPageUiElementMapper(XmlObjectManager xmlObjManager, bool set) :
         base(xmlObjManager)
         {
-            // In set mode the string map is never loaded; it is only loaded on the read path
-            // below.
             if (set)
             {
                 _netAdvanced = (hpPlsdmNetAdvanced)xmlObjManager.GetNewSettableLedmObject(typeof(hpPlsdmNetAdvanced));
@@ -46,10 +41,10 @@ namespace Com.HP.HPXML.Mapper
                 Hashtable responses = xmlObjManager.GetMultipleTreeObjects(treeList);
                 _staticTreeObj = (hpPlsdmStaticTree)responses["hpPlsdmStaticTree"];
                 _netAdvanced = (hpPlsdmNetAdvanced)responses["hpPlsdmNetAdvanced"];
-
-                // instantiate internal vars
-                _plsdmStringMap = LoadStringMap("PLSDMMapperObjects", "PLSDMMapperObjects.PlsdmStringMap.properties");
             }
+
+            // instantiate internal vars
+            _plsdmStringMap = LoadStringMap("PLSDMMapperObjects", "PLSDMMapperObjects.PlsdmStringMap.properties");
         }
 
         public void WriteSettings(XmlObjectManager.SetType setMethod)

@@ -25,7 +25,8 @@ namespace Com.HP.HPXML
         public enum SetType
         {
             HTTP_PUT,
-            HTTP_POST
+            HTTP_POST,
+            Partial
         }
 
         /// <summary>

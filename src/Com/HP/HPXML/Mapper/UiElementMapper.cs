@@ -24,6 +24,38 @@ namespace Com.HP.HPXML.Mapper
         {
         }
 
+        /// <summary>
+        /// How the device's IPv4 settings are configured, and by what.
+        /// </summary>
+        public enum UiIPConfigurationMethods
+        {
+            Automatic,
+            Manual,
+            BOOTP,
+            DHCP,
+            AutoIP
+        }
+
+        /// <summary>
+        /// The access a network service such as SNMP grants.
+        /// </summary>
+        public enum UiAccessOption
+        {
+            ReadWrite,
+            ReadOnly,
+            NoAccess
+        }
+
+        /// <summary>
+        /// The source whose host name the device prefers.
+        /// </summary>
+        public enum UiHostNamePriority
+        {
+            UserSpecified,
+            DHCPv4,
+            DHCPv6
+        }
+
         private XmlObjectManager _objectManager;
 
         protected UiElementMapper(XmlObjectManager xmlObjManager)
