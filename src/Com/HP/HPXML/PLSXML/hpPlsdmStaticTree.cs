@@ -72,5 +72,26 @@ namespace Com.HP.HPXML.PLSXML
         public int FaxPhoneBookPhoneNumberStringLength { get { return this.GetValue<int>("FaxPhoneBookPhoneNumberStringLength"); } }
         public int FaxPhoneBookNameStringLength { get { return this.GetValue<int>("FaxPhoneBookNameStringLength"); } }
         public int FaxUploadStateActiveSupport { get { return this.GetValue<int>("FaxUploadStateActiveSupport"); } }
+        public sbyte NetIP_BOOTP { get { return this.GetValue<sbyte>("NetIP_BOOTP"); } }
+        public sbyte NetIP_DHCP { get { return this.GetValue<sbyte>("NetIP_DHCP"); } }
+        public Hashtable NetworkIPConfigBySupport { get { return this.GetTable<sbyte>("NetworkIPConfigBySupport"); } }
+        public Hashtable DomainNameConfigBySupport { get { return this.GetTable<sbyte>("DomainNameConfigBySupport"); } }
+        public Hashtable SubnetMaskTypeSupport { get { return this.GetTable<sbyte>("SubnetMaskTypeSupport"); } }
+        public Hashtable NetworkConfMethodSupport { get { return this.GetTable<sbyte>("NetworkConfMethodSupport"); } }
+        public Hashtable Ipv6AddressConfigBySupport { get { return this.GetTable<sbyte>("Ipv6AddressConfigBySupport"); } }
+        public Hashtable NetworkManualSpeedSupport { get { return this.GetTable<int>("NetworkManualSpeedSupport"); } }
+        public Hashtable NetworkManualDuplexSupport { get { return this.GetTable<sbyte>("NetworkManualDuplexSupport"); } }
+        public Hashtable NetworkHostNamePrioritySupport { get { return this.GetTable<sbyte>("NetworkHostNamePrioritySupport"); } }
+        public Hashtable NetworkSNMPEnableSupport { get { return this.GetTable<sbyte>("NetworkSNMPEnableSupport"); } }
+        public Hashtable NetworkStatusSupport { get { return this.GetTable<sbyte>("NetworkStatusSupport"); } }
+        public Hashtable Ipv6StatusSupport { get { return this.GetTable<sbyte>("Ipv6StatusSupport"); } }
+        public Hashtable GetCommunityNameSnmpConfigSupport { get { return this.GetTable<sbyte>("GetCommunityNameSnmpConfigSupport"); } }
+        public Hashtable SetCommunityNameSnmpConfigSupport { get { return this.GetTable<sbyte>("SetCommunityNameSnmpConfigSupport"); } }
+        public int HostnameStringLength { get { return this.GetValue<int>("HostnameStringLength"); } }
+        public int DomainNameStringLength { get { return this.GetValue<int>("DomainNameStringLength"); } }
+        public int Ipv6DomainNameStringLength { get { return this.GetValue<int>("Ipv6DomainNameStringLength"); } }
+        public int BonjourServiceNameStringLength { get { return this.GetValue<int>("BonjourServiceNameStringLength"); } }
+        public int SNMPGetCommunityNameStringLength { get { return this.GetValue<int>("SNMPGetCommunityNameStringLength"); } }
+        public int SNMPSetCommunityNameStringLength { get { return this.GetValue<int>("SNMPSetCommunityNameStringLength"); } }
     }
 }
