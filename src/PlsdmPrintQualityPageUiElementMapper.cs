@@ -54,8 +54,7 @@ namespace Com.HP.HPXML.Mapper
                 _printQuality = (hpPlsdmPrintQuality)resultHash["hpPlsdmPrintQuality"];
             }
 
-            // Most print quality values are mapped through the PQ map, but CalibrateTimer is read
-            // through the general map and written through the PQ map.
+            // The print quality values are mapped through the PQ map.
             _plsdmStringMap = LoadStringMap("PLSDMMapperObjects", "PLSDMMapperObjects.PlsdmStringMap.properties");
             _plsdmPQStringMap = LoadStringMap("PLSDMMapperObjects", "PLSDMMapperObjects.PrintQualityStringMap.properties");
         }
@@ -249,11 +248,8 @@ namespace Com.HP.HPXML.Mapper
             {
                 if (_staticTreeObj.ColorFunctionalityEnabled)
                 {
-                    // This getter maps through _plsdmStringMap, while the setter and
-                    // CalibrateTimerList use _plsdmPQStringMap, so the keys shown and the keys
-                    // accepted must match in both maps.
                     return GetMappedString(_printQuality.CalibrateTimer,
-                                           _staticTreeObj.CalibrateTimerSupport, _plsdmStringMap);
+                                           _staticTreeObj.CalibrateTimerSupport, _plsdmPQStringMap);
                 }
                 throw new NotSupportedException(
                     "CalibrateTimer is not supported by this product.");

@@ -25,7 +25,10 @@ namespace Com.HP.HPXML
         public enum SetType
         {
             HTTP_PUT,
-            HTTP_POST
+            HTTP_POST,
+            ORIGINALS,
+            settingNormal,
+            SetSelectKeyDeviceAndKeyProduct
         }
 
         /// <summary>
