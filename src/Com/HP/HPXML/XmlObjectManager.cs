@@ -27,7 +27,10 @@ namespace Com.HP.HPXML
             HTTP_PUT,
             HTTP_POST,
             Partial,
-            REMOTE_SET
+            REMOTE_SET,
+            ORIGINALS,
+            settingNormal,
+            SetSelectKeyDeviceAndKeyProduct
         }
 
         /// <summary>

@@ -93,5 +93,38 @@ namespace Com.HP.HPXML.PLSXML
         public int BonjourServiceNameStringLength { get { return this.GetValue<int>("BonjourServiceNameStringLength"); } }
         public int SNMPGetCommunityNameStringLength { get { return this.GetValue<int>("SNMPGetCommunityNameStringLength"); } }
         public int SNMPSetCommunityNameStringLength { get { return this.GetValue<int>("SNMPSetCommunityNameStringLength"); } }
+        public Hashtable BlackHighlightDensityRange { get { return this.GetTable<string>("BlackHighlightDensityRange"); } }
+        public Hashtable BlackMidtoneDensityRange { get { return this.GetTable<string>("BlackMidtoneDensityRange"); } }
+        public Hashtable BlackShadowDensityRange { get { return this.GetTable<string>("BlackShadowDensityRange"); } }
+        public Hashtable BlackContrastRange { get { return this.GetTable<string>("BlackContrastRange"); } }
+        public Hashtable MagentaHighlightDensityRange { get { return this.GetTable<string>("MagentaHighlightDensityRange"); } }
+        public Hashtable MagentaMidtoneDensityRange { get { return this.GetTable<string>("MagentaMidtoneDensityRange"); } }
+        public Hashtable MagentaShadowDensityRange { get { return this.GetTable<string>("MagentaShadowDensityRange"); } }
+        public Hashtable MagentaContrastRange { get { return this.GetTable<string>("MagentaContrastRange"); } }
+        public Hashtable CyanHighlightDensityRange { get { return this.GetTable<string>("CyanHighlightDensityRange"); } }
+        public Hashtable CyanMidtoneDensityRange { get { return this.GetTable<string>("CyanMidtoneDensityRange"); } }
+        public Hashtable CyanShadowDensityRange { get { return this.GetTable<string>("CyanShadowDensityRange"); } }
+        public Hashtable CyanContrastRange { get { return this.GetTable<string>("CyanContrastRange"); } }
+        public Hashtable YellowHighlightDensityRange { get { return this.GetTable<string>("YellowHighlightDensityRange"); } }
+        public Hashtable YellowMidtoneDensityRange { get { return this.GetTable<string>("YellowMidtoneDensityRange"); } }
+        public Hashtable YellowShadowDensityRange { get { return this.GetTable<string>("YellowShadowDensityRange"); } }
+        public Hashtable YellowContrastRange { get { return this.GetTable<string>("YellowContrastRange"); } }
+        public Hashtable BlackPrintDensityRange { get { return this.GetTable<string>("BlackPrintDensityRange"); } }
+        public Hashtable PaperOutTimeRange { get { return this.GetTable<string>("PaperOutTimeRange"); } }
+        public bool CleaningPageSupported { get { return this.GetBoolean("CleaningPageSupported"); } }
+        public Hashtable MaxPrintResolutionSupport { get { return this.GetTable<sbyte>("MaxPrintResolutionSupport"); } }
+        public Hashtable CalibratePowerOnSupport { get { return this.GetTable<short>("CalibratePowerOnSupport"); } }
+        public Hashtable CalibrateTimerSupport { get { return this.GetTable<short>("CalibrateTimerSupport"); } }
+        public Hashtable CalibrateModeSupport { get { return this.GetTable<short>("CalibrateModeSupport"); } }
+        public Hashtable DefaultPaperSizeSupport { get { return this.GetTable<sbyte>("DefaultPaperSizeSupport"); } }
+        public Hashtable DefaultPaperTypeSupport { get { return this.GetTable<sbyte>("DefaultPaperTypeSupport"); } }
+        public Hashtable DuplexBindSupport { get { return this.GetTable<sbyte>("DuplexBindSupport"); } }
+        public Hashtable Tray1SizeSupport { get { return this.GetTable<sbyte>("Tray1SizeSupport"); } }
+        public Hashtable Tray2SizeSupport { get { return this.GetTable<sbyte>("Tray2SizeSupport"); } }
+        public Hashtable Tray3SizeSupport { get { return this.GetTable<sbyte>("Tray3SizeSupport"); } }
+        public Hashtable Tray1TypeSupport { get { return this.GetTable<sbyte>("Tray1TypeSupport"); } }
+        public Hashtable Tray2TypeSupport { get { return this.GetTable<sbyte>("Tray2TypeSupport"); } }
+        public Hashtable Tray3TypeSupport { get { return this.GetTable<sbyte>("Tray3TypeSupport"); } }
+        public Hashtable PaperOutActionSupport { get { return this.GetTable<sbyte>("PaperOutActionSupport"); } }
     }
 }
