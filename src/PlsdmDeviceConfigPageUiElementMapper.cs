@@ -247,7 +247,7 @@ namespace Com.HP.HPXML.Mapper {
 		}
 
 		public bool Pcl5eSupported {
-			get { return(_staticTreeObj.Pcl5cSupported); }
+			get { return(_staticTreeObj.Pcl5eSupported); }
 		}
 
 		public bool PclXlSupported {

@@ -24,6 +24,18 @@ namespace Com.HP.HPXML.Mapper
         {
         }
 
+        /// <summary>
+        /// Contrast settings of copies and faxes.
+        /// </summary>
+        public enum UiContrast
+        {
+            Lightest,
+            Lighter,
+            Normal,
+            Darker,
+            Darkest
+        }
+
         private XmlObjectManager _objectManager;
 
         protected UiElementMapper(XmlObjectManager xmlObjManager)
