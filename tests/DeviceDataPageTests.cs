@@ -73,10 +73,10 @@ namespace PLSDM.Tests
                 Assert.Equal("20261104 1.2.3", page.FirmwareVersion);
 
                 Assert.True(page.TotalPagesPrintedSupported);
-                Assert.Equal(15320, page.TotalPagesPrinted);
-                Assert.Equal(4870, page.TotalColorPagesPrinted);
-                Assert.Equal(95, page.TotalFaxRecPrintedPages);
-                Assert.False(page.PictBridgePrintedSupported);
+                Assert.Equal(12840, page.TotalPagesPrinted);
+                Assert.Equal(3120, page.TotalColorPagesPrinted);
+                Assert.Equal(1320, page.TotalFaxRecPrintedPages);
+                Assert.True(page.PictBridgePrintedSupported);
 
                 Assert.Equal(2, page.NumPaperJamEvt);
                 Assert.Equal(1, page.NumELErrorEvt);

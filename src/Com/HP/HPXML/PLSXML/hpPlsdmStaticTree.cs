@@ -126,5 +126,34 @@ namespace Com.HP.HPXML.PLSXML
         public Hashtable Tray2TypeSupport { get { return this.GetTable<sbyte>("Tray2TypeSupport"); } }
         public Hashtable Tray3TypeSupport { get { return this.GetTable<sbyte>("Tray3TypeSupport"); } }
         public Hashtable PaperOutActionSupport { get { return this.GetTable<sbyte>("PaperOutActionSupport"); } }
+        public Hashtable MaxColorPrintResolutionSupport { get { return this.GetTable<sbyte>("MaxColorPrintResolutionSupport"); } }
+        public Hashtable DeviceLanguageSupport { get { return this.GetTable<sbyte>("DeviceLanguageSupport"); } }
+        public Hashtable Ipv4StatusSupport { get { return this.GetTable<sbyte>("Ipv4StatusSupport"); } }
+        public bool PclSupported { get { return this.GetBoolean("PclSupported"); } }
+        public bool Pcl5cSupported { get { return this.GetBoolean("Pcl5cSupported"); } }
+        public bool Pcl5eSupported { get { return this.GetBoolean("Pcl5eSupported"); } }
+        public bool PclXlSupported { get { return this.GetBoolean("PclXlSupported"); } }
+        public Hashtable DIMM1_TypeSupport { get { return this.GetTable<sbyte>("DIMM1_TypeSupport"); } }
+        public Hashtable MediaTypeModeSupport { get { return this.GetTable<sbyte>("MediaTypeModeSupport"); } }
+        public Hashtable Pcl5cFontSourceSupport { get { return this.GetTable<sbyte>("Pcl5cFontSourceSupport"); } }
+        public Hashtable PhotoImageSizeSupport { get { return this.GetTable<sbyte>("PhotoImageSizeSupport"); } }
+        public Hashtable PhotoOutputColorSupport { get { return this.GetTable<sbyte>("PhotoOutputColorSupport"); } }
+        public bool CopyFunctionalitySupported { get { return this.GetBoolean("CopyFunctionalitySupported"); } }
+        public bool CopyFunctionalityEnabled { get { return this.GetBoolean("CopyFunctionalityEnabled"); } }
+        public Hashtable CopyQualitySupport { get { return this.GetTable<sbyte>("CopyQualitySupport"); } }
+        public Hashtable CopyContrastSupport { get { return this.GetTable<sbyte>("CopyContrastSupport"); } }
+        public Hashtable CopyCollationSupport { get { return this.GetTable<sbyte>("CopyCollationSupport"); } }
+        public Hashtable DeviceReduceEnlargeSupport { get { return this.GetTable<sbyte>("DeviceReduceEnlargeSupport"); } }
+        public Hashtable FaxResolutionSupport { get { return this.GetTable<sbyte>("FaxResolutionSupport"); } }
+        public Hashtable FaxContrastSupport { get { return this.GetTable<sbyte>("FaxContrastSupport"); } }
+        public Hashtable FaxGlassPageSizeSupport { get { return this.GetTable<sbyte>("FaxGlassPageSizeSupport"); } }
+        public Hashtable DialModeSupport { get { return this.GetTable<sbyte>("DialModeSupport"); } }
+        public Hashtable AnswerModeSupport { get { return this.GetTable<sbyte>("AnswerModeSupport"); } }
+        public Hashtable AnswerRingPatternSupport { get { return this.GetTable<sbyte>("AnswerRingPatternSupport"); } }
+        public Hashtable FaxSpeedSupport { get { return this.GetTable<sbyte>("FaxSpeedSupport"); } }
+        public Hashtable LineMonitorVolumeSupport { get { return this.GetTable<sbyte>("LineMonitorVolumeSupport"); } }
+        public Hashtable OtherVolumesSupport { get { return this.GetTable<sbyte>("OtherVolumesSupport"); } }
+        public Hashtable FaxCallReportSupport { get { return this.GetTable<sbyte>("FaxCallReportSupport"); } }
+        public Hashtable T30TraceOptionsSupport { get { return this.GetTable<sbyte>("T30TraceOptionsSupport"); } }
     }
 }
