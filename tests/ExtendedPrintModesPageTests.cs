@@ -13,16 +13,6 @@ namespace PLSDM.Tests
     {
         private const string Mapper = "PlsdmExtendedPrintModesPageUiElementMapper";
 
-        private static string[] Texts(ArrayList items)
-        {
-            string[] texts = new string[items.Count];
-            for (int i = 0; i < items.Count; i++)
-            {
-                texts[i] = ((EnumerationListItem)items[i]).DisplayString;
-            }
-            return texts;
-        }
-
         [Fact]
         public void ReadsSupportedMediaTypesTheirSettingsAndLists()
         {
@@ -37,8 +27,8 @@ namespace PLSDM.Tests
                 Assert.Equal("High 1", page.GetHeavy111_130gMediaTypeSetting(Mode.Fusing));
                 Assert.Equal("Normal", page.GetHeavy111_130gMediaTypeSetting(Mode.Toner));
                 Assert.Equal("High 1", page.GetHeavy111_130gMediaTypeSetting(Mode.Transfer));
-                Assert.Equal(new[] { "Normal", "High 1", "High 2" }, Texts(page.GetHeavy111_130gMediaTypeSettingsList(Mode.Fusing)));
-                Assert.Equal(new[] { "Low 1", "Normal", "High 1" }, Texts(page.GetHeavy111_130gMediaTypeSettingsList(Mode.Toner)));
+                Assert.Equal(new[] { "High 1", "High 2", "Normal" }, SampleDevice.DisplayStrings(page.GetHeavy111_130gMediaTypeSettingsList(Mode.Fusing)));
+                Assert.Equal(new[] { "High 1", "Low 1", "Normal" }, SampleDevice.DisplayStrings(page.GetHeavy111_130gMediaTypeSettingsList(Mode.Toner)));
             }
         }
 
@@ -76,9 +66,7 @@ namespace PLSDM.Tests
                 Assert.False(page.FuserTempOptimize);
                 Assert.True(page.TransferBeltCleaningSupported);
                 Assert.Equal("Standard", page.TransferBeltCleaning);
-                string[] choices = Texts(page.TransferBeltCleaningList);
-                Array.Sort(choices);
-                Assert.Equal(new[] { "Extended, off", "Extended, on", "Standard" }, choices);
+                Assert.Equal(new[] { "Extended, off", "Extended, on", "Standard" }, SampleDevice.DisplayStrings(page.TransferBeltCleaningList));
 
                 ExtendedPrintModesPageElementMapper settable = (ExtendedPrintModesPageElementMapper)manager.GetNewSettableUiElementMapper(Mapper);
                 settable.FuserTempOptimize = true;

@@ -70,8 +70,8 @@ namespace PLSDM.Tests
                 Assert.Equal("100 Mbps", page.NetworkManualSpeed);
                 Assert.Equal("Full duplex", page.NetworkManualDuplex);
                 Assert.Equal("0", page.SpeedDuplexNegotiation);
-                Assert.Equal(new[] { "10 Mbps", "100 Mbps" }, DisplayStrings(page.NetworkManualSpeedList));
-                Assert.Equal(new[] { "Full duplex", "Half duplex" }, DisplayStrings(page.NetworkManualDuplexList));
+                Assert.Equal(new[] { "10 Mbps", "100 Mbps" }, SampleDevice.DisplayStrings(page.NetworkManualSpeedList));
+                Assert.Equal(new[] { "Full duplex", "Half duplex" }, SampleDevice.DisplayStrings(page.NetworkManualDuplexList));
                 Assert.True(page.Printing9100Enabled);
                 Assert.False(page.CIFSSupported);
 
@@ -185,22 +185,11 @@ namespace PLSDM.Tests
             {
                 PlsdmXmlObjectManager manager = device.Open();
                 NetworkAdvancedPageElementMapper settable = (NetworkAdvancedPageElementMapper)manager.GetNewSettableUiElementMapper("PlsdmNetworkAdvancedPageUiElementMapper");
-                Assert.Equal(new[] { "10 Mbps", "100 Mbps" }, DisplayStrings(settable.NetworkManualSpeedList));
+                Assert.Equal(new[] { "10 Mbps", "100 Mbps" }, SampleDevice.DisplayStrings(settable.NetworkManualSpeedList));
 
                 Assert.Throws<InvalidOperationException>(() => manager.GetNewSettableUiElementMapper("PlsdmIPv6ConfigurationPageUiElementMapper"));
                 Assert.Throws<InvalidOperationException>(() => manager.GetNewSettableUiElementMapper("PlsdmNetworkSummaryPageUiElementMapper"));
             }
-        }
-
-        private static string[] DisplayStrings(ArrayList list)
-        {
-            string[] strings = new string[list.Count];
-            for (int i = 0; i < list.Count; i++)
-            {
-                strings[i] = ((EnumerationListItem)list[i]).DisplayString;
-            }
-            Array.Sort(strings, StringComparer.Ordinal);
-            return strings;
         }
     }
 }

@@ -10,18 +10,6 @@ namespace PLSDM.Tests
 {
     public class PrintAndPaperPageTests
     {
-        /// <returns>the display strings of a page's list, sorted</returns>
-        private static string[] Texts(ArrayList list)
-        {
-            string[] texts = new string[list.Count];
-            for (int i = 0; i < list.Count; i++)
-            {
-                texts[i] = ((EnumerationListItem)list[i]).DisplayString;
-            }
-            Array.Sort(texts, StringComparer.Ordinal);
-            return texts;
-        }
-
         [Fact]
         public void PrintDensityPageReadsEachColourAndWritesWithinRange()
         {
@@ -35,7 +23,7 @@ namespace PLSDM.Tests
                     page.CyanHighlightDensity, page.CyanMidtoneDensity, page.CyanShadowDensity, page.CyanContrast,
                     page.YellowHighlightDensity, page.YellowMidtoneDensity, page.YellowShadowDensity, page.YellowContrast });
                 Assert.Equal(11, page.CyanShadowDensityList.Count);
-                Assert.Equal(new[] { "-1", "-2", "0", "1", "2" }, Texts(page.YellowContrastList));
+                Assert.Equal(new[] { "-1", "-2", "0", "1", "2" }, SampleDevice.DisplayStrings(page.YellowContrastList));
 
                 PrintDensityPageElementMapper settable = (PrintDensityPageElementMapper)manager.GetNewSettableUiElementMapper("PlsdmPrintDensityPageUiElementMapper");
                 settable.MagentaContrast = "2";
@@ -65,11 +53,11 @@ namespace PLSDM.Tests
                 Assert.Equal("Quick", page.CalibratePowerOn);
                 Assert.Equal("Every 24 hours", page.CalibrateTimer);
                 Assert.Equal("Quick", page.CalibrateMode);
-                Assert.Equal(new[] { "1200 dpi", "300 dpi", "600 dpi" }, Texts(page.ResolutionList));
-                Assert.Equal(new[] { "Full", "Off", "Quick" }, Texts(page.CalibratePowerOnList));
-                Assert.Equal(new[] { "Every 12 hours", "Every 24 hours", "Every 48 hours", "Off" }, Texts(page.CalibrateTimerList));
-                Assert.Equal(new[] { "Full", "Quick" }, Texts(page.CalibrateModeList));
-                Assert.Equal(new[] { "1", "2", "3", "4", "5" }, Texts(page.BlackPrintDensityList));
+                Assert.Equal(new[] { "1200 dpi", "300 dpi", "600 dpi" }, SampleDevice.DisplayStrings(page.ResolutionList));
+                Assert.Equal(new[] { "Full", "Off", "Quick" }, SampleDevice.DisplayStrings(page.CalibratePowerOnList));
+                Assert.Equal(new[] { "Every 12 hours", "Every 24 hours", "Every 48 hours", "Off" }, SampleDevice.DisplayStrings(page.CalibrateTimerList));
+                Assert.Equal(new[] { "Full", "Quick" }, SampleDevice.DisplayStrings(page.CalibrateModeList));
+                Assert.Equal(new[] { "1", "2", "3", "4", "5" }, SampleDevice.DisplayStrings(page.BlackPrintDensityList));
 
                 PrintQualityPageElementMapper settable = (PrintQualityPageElementMapper)manager.GetNewSettableUiElementMapper("PlsdmPrintQualityPageUiElementMapper");
                 settable.Resolution = "1200 dpi";
@@ -103,20 +91,20 @@ namespace PLSDM.Tests
                 Assert.Equal("Tray2", page.SupportedTrays["2"]);
                 Assert.Equal("Letter", page.DefaultPaperSize);
                 Assert.Equal("Plain", page.DefaultPaperType);
-                Assert.Equal(new[] { "A4", "A5", "Executive", "Legal", "Letter" }, Texts(page.DefaultPaperSizeList));
-                Assert.Equal(new[] { "Bond", "Card stock", "Labels", "Plain", "Recycled" }, Texts(page.DefaultPaperTypeList));
+                Assert.Equal(new[] { "A4", "A5", "Executive", "Legal", "Letter" }, SampleDevice.DisplayStrings(page.DefaultPaperSizeList));
+                Assert.Equal(new[] { "Bond", "Card stock", "Labels", "Plain", "Recycled" }, SampleDevice.DisplayStrings(page.DefaultPaperTypeList));
                 Assert.False(page.ManualFeed);
                 Assert.True(page.Duplex);
                 Assert.Equal("Long edge", page.DuplexBind);
-                Assert.Equal(new[] { "Long edge", "Short edge" }, Texts(page.DuplexBindList));
+                Assert.Equal(new[] { "Long edge", "Short edge" }, SampleDevice.DisplayStrings(page.DuplexBindList));
                 Assert.Equal("A4", page.GetSourceTraySize("Tray2"));
-                Assert.Equal(new[] { "A4", "Letter" }, Texts(page.GetSourceTraySizeList("Tray2")));
+                Assert.Equal(new[] { "A4", "Letter" }, SampleDevice.DisplayStrings(page.GetSourceTraySizeList("Tray2")));
                 Assert.Equal("Recycled", page.GetSourceTrayType("Tray2"));
-                Assert.Equal(new[] { "Bond", "Plain", "Recycled" }, Texts(page.GetSourceTrayTypeList("Tray2")));
+                Assert.Equal(new[] { "Bond", "Plain", "Recycled" }, SampleDevice.DisplayStrings(page.GetSourceTrayTypeList("Tray2")));
                 Assert.Equal(300, page.PaperOutTime);
                 Assert.Equal("3600", page.PaperOutTimeRange["max"]);
                 Assert.Equal("Cancel the job", page.PaperOutAction);
-                Assert.Equal(new[] { "Cancel the job", "Print on the paper loaded" }, Texts(page.PaperOutActionList));
+                Assert.Equal(new[] { "Cancel the job", "Print on the paper loaded" }, SampleDevice.DisplayStrings(page.PaperOutActionList));
 
                 PaperHandlingPageElementMapper settable = (PaperHandlingPageElementMapper)manager.GetNewSettableUiElementMapper("PlsdmPaperHandlingPageUiElementMapper");
                 settable.DefaultPaperSize = "A4";
@@ -151,9 +139,9 @@ namespace PLSDM.Tests
                 PlsdmXmlObjectManager manager = device.Open();
                 PaperTypesPageElementMapper page = (PaperTypesPageElementMapper)manager.GetUiElementMapper("PlsdmPaperTypesPageUiElementMapper");
                 Assert.Equal("Normal", page.PlainMediaType);
-                Assert.Equal(new[] { "Heavy", "Light", "Normal" }, Texts(page.PlainMediaTypeList));
+                Assert.Equal(new[] { "Heavy", "Light", "Normal" }, SampleDevice.DisplayStrings(page.PlainMediaTypeList));
                 Assert.Equal("Extra heavy", page.CardStockMediaType);
-                Assert.Equal(new[] { "Extra heavy", "Heavy", "Rough" }, Texts(page.HeavyRoughMediaTypeList));
+                Assert.Equal(new[] { "Extra heavy", "Heavy", "Rough" }, SampleDevice.DisplayStrings(page.HeavyRoughMediaTypeList));
                 Assert.Null(page.TransparencyMediaType);
                 Assert.Null(page.TransparencyMediaTypeList);
 

@@ -1,8 +1,10 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using Com.HP.HPXML;
+using Com.HP.HPXML.Mapper;
 using Com.HP.HPXML.PLSXML;
 using PlsdmDevice;
 
@@ -47,6 +49,18 @@ namespace PLSDM.Tests
         public string TreeFile(string url)
         {
             return Path.Combine(this.Folder, url.TrimStart('/'));
+        }
+
+        /// <returns>the display strings of a page's list, sorted</returns>
+        public static string[] DisplayStrings(ArrayList list)
+        {
+            string[] strings = new string[list.Count];
+            for (int i = 0; i < list.Count; i++)
+            {
+                strings[i] = ((EnumerationListItem)list[i]).DisplayString;
+            }
+            Array.Sort(strings, StringComparer.Ordinal);
+            return strings;
         }
 
         public void Dispose()
