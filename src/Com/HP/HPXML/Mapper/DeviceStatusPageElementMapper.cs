@@ -1,17 +1,9 @@
 namespace Com.HP.HPXML.Mapper
 {
     /// <summary>
-    /// The device status page.
+    /// The device status page: the members of the alerts page.
     /// </summary>
-    public interface DeviceStatusPageElementMapper
+    public interface DeviceStatusPageElementMapper : AlertsElementMapper
     {
-        void WriteSettings(XmlObjectManager.SetType setMethod);
-        bool ColorSupported { get; }
-        bool FaxSupported { get; }
-        UiElementMapper.UiStatusCategory[] StatusMessages { get; }
-        AlertTableData[] AlertTable { get; }
-        SuppliesStatusData[] SuppliesStatus { get; }
-        UiElementMapper.UiConsumableLabelCodes[] getSupportedConsumableLabelCodes();
-        SuppliesStatusData getConsumableData(UiElementMapper.UiConsumableLabelCodes consumableCode);
     }
 }
