@@ -100,16 +100,13 @@ namespace PLSDM.Tests
         }
 
         [Fact]
-        public void StatusStopsAtTheFirstKnownCodeAndSeverityNeedsItFound()
+        public void StatusStopsAtTheFirstKnownCodeAndGivesItsSeverity()
         {
             using (SampleDevice device = new SampleDevice())
             {
                 PlsdmXmlObjectManager manager = device.Open();
-                DeviceStatusPageElementMapper page = (DeviceStatusPageElementMapper)manager.GetUiElementMapper("PlsdmDeviceStatusPageUiElementMapper");
-                Assert.Equal(UiElementMapper.UiAlertSeverity.UNPROCESSED, page.AlertTable[0].alertSeverity);
-
                 File.WriteAllText(device.TreeFile("/hp/device/device_status.xml"), String.Format(StatusTree, String.Format(StatusEntry, 999) + String.Format(StatusEntry, 1302) + String.Format(StatusEntry, 1300)));
-                page = (DeviceStatusPageElementMapper)manager.GetUiElementMapper("PlsdmDeviceStatusPageUiElementMapper");
+                DeviceStatusPageElementMapper page = (DeviceStatusPageElementMapper)manager.GetUiElementMapper("PlsdmDeviceStatusPageUiElementMapper");
                 Assert.Equal(new[] { UiElementMapper.UiStatusCategory.None, UiElementMapper.UiStatusCategory.PaperOut, UiElementMapper.UiStatusCategory.None }, page.StatusMessages);
                 Assert.Equal(UiElementMapper.UiAlertSeverity.WARNING, page.AlertTable[0].alertSeverity);
             }

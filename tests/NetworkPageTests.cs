@@ -39,6 +39,21 @@ namespace PLSDM.Tests
         }
 
         [Fact]
+        public void IPv4PageSendsNothingForAMethodTheDeviceDoesNotList()
+        {
+            using (SampleDevice device = new SampleDevice())
+            {
+                PlsdmXmlObjectManager manager = device.Open();
+                IPv4ConfigurationPageElementMapper settable = (IPv4ConfigurationPageElementMapper)manager.GetNewSettableUiElementMapper("PlsdmIPv4ConfigurationPageUiElementMapper");
+                settable.IPConfMethod = UiElementMapper.UiIPConfigurationMethods.BOOTP;
+                settable.WriteSettings(XmlObjectManager.SetType.HTTP_PUT);
+
+                IPv4ConfigurationPageElementMapper page = (IPv4ConfigurationPageElementMapper)manager.GetUiElementMapper("PlsdmIPv4ConfigurationPageUiElementMapper");
+                Assert.Equal(UiElementMapper.UiIPConfigurationMethods.Automatic, page.IPConfMethod);
+            }
+        }
+
+        [Fact]
         public void IPv6PageReadsNamesAndAddresses()
         {
             using (SampleDevice device = new SampleDevice())

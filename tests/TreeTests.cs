@@ -85,8 +85,8 @@ namespace PLSDM.Tests
                 manager.SetRawXmlObject(security, out response, -1);
                 Assert.Equal("raw object", ReadPassword(manager));
 
-                manager.SetLedmObject("hpPlsdmDeviceSecurity", Security("name and body"), XmlObjectManager.SetType.HTTP_PUT);
-                Assert.Equal("name and body", ReadPassword(manager));
+                manager.SetLedmObject("hpPlsdmNetIdentification", "<hpPlsdmNetIdentification><HostName>name and body</HostName></hpPlsdmNetIdentification>", XmlObjectManager.SetType.HTTP_PUT);
+                Assert.Equal("name and body", ((hpPlsdmNetIdentification)manager.GetTreeObject("hpPlsdmNetIdentification")).HostName);
 
                 security.SecurityOption = "object";
                 manager.SetLedmObject(security, XmlObjectManager.SetType.HTTP_POST);

@@ -100,12 +100,12 @@ namespace Com.HP.HPXML
         }
 
         /// <summary>
-        /// Adds the element, or replaces its text, with the value's invariant text (xs:boolean for bool).
+        /// Adds the element, or replaces its text, with the value's invariant text (xs:boolean for bool); null removes it.
         /// </summary>
         protected void SetValue<T>(string name, T value)
         {
             object boxed = value;
-            this.SetString(name, boxed is bool ? XmlConvert.ToString((bool)boxed) : Convert.ToString(boxed, CultureInfo.InvariantCulture));
+            this.SetString(name, boxed == null ? null : boxed is bool ? XmlConvert.ToString((bool)boxed) : Convert.ToString(boxed, CultureInfo.InvariantCulture));
         }
 
         /// <returns>true when the tree holds the element (the member's XSpecified)</returns>

@@ -9,6 +9,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmColorUsageLog(byte[] data) : base(data) { }
 
+        public hpPlsdmColorUsageLog(string xml) : base(xml) { }
+
         public string ProductName { get { return this.GetString("ProductName"); } }
         public string ProductSerialNumber { get { return this.GetString("ProductSerialNumber"); } }
         public JobListDefinitionJobEntry[] JobList { get { return this.GetObject<JobListDefinitionJobEntry[]>("JobList"); } }

@@ -13,6 +13,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmExtendedPrintModes(byte[] data) : base(data) { }
 
+        public hpPlsdmExtendedPrintModes(string xml) : base(xml) { }
+
         public ExtendedPrintModes PrintModesObj { get { return this.GetObject<ExtendedPrintModes>("PrintModesObj"); } }
 
         public Hashtable DischargeList { get { return this.GetTable<sbyte>("DischargeList"); } }

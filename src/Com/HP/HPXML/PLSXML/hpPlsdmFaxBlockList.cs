@@ -13,6 +13,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmFaxBlockList(byte[] data) : base(data) { }
 
+        public hpPlsdmFaxBlockList(string xml) : base(xml) { }
+
         public BlockFaxEntryType[] BlockFaxList { get { return this.GetObject<BlockFaxEntryType[]>("BlockFaxList"); } }
 
         /// <returns>true when the list holds an entry for faxNumber</returns>

@@ -39,6 +39,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmFaxPhoneBook(byte[] data) : base(data) { }
 
+        public hpPlsdmFaxPhoneBook(string xml) : base(xml) { }
+
         /// <summary>
         /// Creates an empty phone book of numEntries slots, to be filled and sent to the device.
         /// </summary>

@@ -11,6 +11,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmFaxTasks(byte[] data) : base(data) { }
 
+        public hpPlsdmFaxTasks(string xml) : base(xml) { }
+
         public bool IsFaxUploadEnabled
         {
             get { return this.GetBoolean("IsFaxUploadEnabled"); }

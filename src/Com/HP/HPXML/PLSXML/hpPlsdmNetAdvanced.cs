@@ -9,6 +9,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmNetAdvanced(byte[] data) : base(data) { }
 
+        public hpPlsdmNetAdvanced(string xml) : base(xml) { }
+
         public bool NetworkManualSpeedSupported { get { return this.GetBoolean("NetworkManualSpeedSupported"); } }
         public int NetworkManualSpeed { get { return this.GetValue<int>("NetworkManualSpeed"); } set { this.SetValue("NetworkManualSpeed", value); } }
         public bool NetworkManualDuplexSupported { get { return this.GetBoolean("NetworkManualDuplexSupported"); } }

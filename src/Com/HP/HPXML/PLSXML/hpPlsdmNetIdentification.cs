@@ -9,6 +9,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmNetIdentification(byte[] data) : base(data) { }
 
+        public hpPlsdmNetIdentification(string xml) : base(xml) { }
+
         public string RestoreHostDomainNameDefaults { set { this.SetString("RestoreHostDomainNameDefaults", value); } }
         public string DomainName { get { return this.GetString("DomainName"); } set { this.SetString("DomainName", value); } }
         public string DomainNameIPv6Only { get { return this.GetString("DomainNameIPv6Only"); } set { this.SetString("DomainNameIPv6Only", value); } }

@@ -9,6 +9,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmNetIpConfig(byte[] data) : base(data) { }
 
+        public hpPlsdmNetIpConfig(string xml) : base(xml) { }
+
         public string HostName { get { return this.GetString("HostName"); } }
         public string DomainName { get { return this.GetString("DomainName"); } }
         public sbyte IPConfigBy { get { return this.GetValue<sbyte>("IPConfigBy"); } }

@@ -9,6 +9,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmNetSnmp(byte[] data) : base(data) { }
 
+        public hpPlsdmNetSnmp(string xml) : base(xml) { }
+
         public bool SNMPSupported { get { return this.GetBoolean("SNMPSupported"); } }
         public sbyte SNMPEnabled { get { return this.GetValue<sbyte>("SNMPEnabled"); } set { this.SetValue("SNMPEnabled", value); } }
         public bool SNMPDefaultGetPublicSupported { get { return this.GetBoolean("SNMPDefaultGetPublicSupported"); } }

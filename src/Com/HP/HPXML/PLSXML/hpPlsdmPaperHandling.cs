@@ -10,6 +10,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmPaperHandling(byte[] data) : base(data) { }
 
+        public hpPlsdmPaperHandling(string xml) : base(xml) { }
+
         public bool Tray1SizeSupported { get { return this.GetBoolean("Tray1SizeSupported"); } }
         public bool Tray2SizeSupported { get { return this.GetBoolean("Tray2SizeSupported"); } }
         public bool Tray3SizeSupported { get { return this.GetBoolean("Tray3SizeSupported"); } }

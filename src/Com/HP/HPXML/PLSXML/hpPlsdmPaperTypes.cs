@@ -10,6 +10,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmPaperTypes(byte[] data) : base(data) { }
 
+        public hpPlsdmPaperTypes(string xml) : base(xml) { }
+
         public bool PlainMediaTypeSupported { get { return this.GetBoolean("PlainMediaTypeSupported"); } }
         public System.ValueType PlainMediaType { get { return this.GetValue<sbyte>("PlainMediaType"); } set { this.SetValue("PlainMediaType", value); } }
         public MediaTypeList PlainMediaTypeList { get { return this.GetObject<MediaTypeList>("PlainMediaTypeList"); } }

@@ -9,6 +9,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmPrintDensity(byte[] data) : base(data) { }
 
+        public hpPlsdmPrintDensity(string xml) : base(xml) { }
+
         public sbyte BlackHighlightDensity { get { return this.GetValue<sbyte>("BlackHighlightDensity"); } set { this.SetValue("BlackHighlightDensity", value); } }
         public sbyte BlackMidtoneDensity { get { return this.GetValue<sbyte>("BlackMidtoneDensity"); } set { this.SetValue("BlackMidtoneDensity", value); } }
         public sbyte BlackShadowDensity { get { return this.GetValue<sbyte>("BlackShadowDensity"); } set { this.SetValue("BlackShadowDensity", value); } }

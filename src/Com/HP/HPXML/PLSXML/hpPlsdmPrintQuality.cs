@@ -9,6 +9,8 @@ namespace Com.HP.HPXML.PLSXML
 
         public hpPlsdmPrintQuality(byte[] data) : base(data) { }
 
+        public hpPlsdmPrintQuality(string xml) : base(xml) { }
+
         public bool PrintQualityResolutionSupported { get { return this.GetBoolean("PrintQualityResolutionSupported"); } }
         public sbyte PrintQualityResolution { get { return this.GetValue<sbyte>("PrintQualityResolution"); } set { this.SetValue("PrintQualityResolution", value); } }
         public bool RetSupported { get { return this.GetBoolean("RetSupported"); } }

@@ -6,5 +6,8 @@ namespace Com.HP.HPXML.PLSXML.StaticTree
     public class SupplyWarningDefinitions
     {
         public short OrderBlack;
+        public short OrderCyan;
+        public short OrderMagenta;
+        public short OrderYellow;
     }
 }
