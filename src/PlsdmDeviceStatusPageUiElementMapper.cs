@@ -1022,7 +1022,7 @@ namespace Com.HP.HPXML.Mapper
                                 break;
 
                             }
-                            else if (iDeviceStatus.Key.ToString().Contains("Error"))
+                            else if (iDeviceStatus.Key.ToString().Contains("Error") && !iDeviceStatus.Key.ToString().Contains("ElabelError"))
                             {
                                 uistate = UiStatusCategory.ServiceErrorNumericRestartDevice;
                                 keyFound = true;
@@ -1223,7 +1223,7 @@ namespace Com.HP.HPXML.Mapper
 
                             }
 
-                            else if (iDeviceStatus.Key.ToString().Contains("Found"))
+                            else if (iDeviceStatus.Key.ToString().Contains("Found") && !iDeviceStatus.Key.ToString().Contains("PhotosNotFound"))
                             {
                                 uistate = UiStatusCategory.PhotoPrintJobStarted;
                                 keyFound = true;

@@ -200,59 +200,56 @@ namespace Com.HP.HPXML.Mapper
 						// passed.
 						case (UiEmailAlertList.PRINTENGCARTRIDGELOW):  
 							 short printEngineCartridgeLow =(short) _staticTreeObj.EmailAddressAlertSupport["PrintEngineCartridgeLow"];
-							 // Bits are combined with +, not |, so a duplicate alert in the list
-							 // adds its value twice; e.g. 0x0004 twice gives 0x0008, another
-							 // alert's bit.
-							 bitFlags += printEngineCartridgeLow;
+							 bitFlags |= printEngineCartridgeLow;
 							 break;
 
 						case (UiEmailAlertList.PRINTENGDOOROPEN):  
 							short printEngineDoorOpen =(short) _staticTreeObj.EmailAddressAlertSupport["PrintEngineDoorOpen"];
-							bitFlags += printEngineDoorOpen;
+							bitFlags |= printEngineDoorOpen;
 							break;
 						case (UiEmailAlertList.PRINTENGIMAGEDRUMLOW):  
 							short printEngineImageDrumLow =(short) _staticTreeObj.EmailAddressAlertSupport["PrintEngineImageDrumLow"];
-							bitFlags +=printEngineImageDrumLow;
+							bitFlags |=printEngineImageDrumLow;
 							break;
 						case (UiEmailAlertList.PRINTINSUFMEM):  
 							short printInsufficientMemory =(short) _staticTreeObj.EmailAddressAlertSupport["PrintInsufficientMemory"];
-							bitFlags += printInsufficientMemory;
+							bitFlags |= printInsufficientMemory;
 							break;
 						case (UiEmailAlertList.PRINTENGMANUALFEED):  
 							short printManualFeedMode =(short) _staticTreeObj.EmailAddressAlertSupport["PrintManualFeedMode"];
-							bitFlags += printManualFeedMode;
+							bitFlags |= printManualFeedMode;
 							break;
 						case (UiEmailAlertList.PRINTENGMISPICK): 
 							short printEngineMispick =(short) _staticTreeObj.EmailAddressAlertSupport["PrintEngineMispick"];
-							bitFlags +=printEngineMispick;
+							bitFlags |=printEngineMispick;
 							break;
 						case (UiEmailAlertList.NONHPSUPPLY):  
 							short nonHPSupplyDetected =(short) _staticTreeObj.EmailAddressAlertSupport["NonHPSupplyDetected"];
-							bitFlags +=nonHPSupplyDetected;
+							bitFlags |=nonHPSupplyDetected;
 							break;
 						case (UiEmailAlertList.PRINTENGJAM):  
 							short printEnginePaperJam =(short) _staticTreeObj.EmailAddressAlertSupport["PrintEnginePaperJam"];
-							bitFlags += printEnginePaperJam;
+							bitFlags |= printEnginePaperJam;
 							break;
 						case (UiEmailAlertList.PRINTENGPAPEROUT):  
 							short printEnginePaperOut =(short) _staticTreeObj.EmailAddressAlertSupport["PrintEnginePaperOut"];
-							bitFlags += printEnginePaperOut;
+							bitFlags |= printEnginePaperOut;
 							break;
 						case (UiEmailAlertList.PRINTENGREPLACECARTRIDGE):  
 							short printEngineReplaceCartridge =(short) _staticTreeObj.EmailAddressAlertSupport["PrintEngineReplaceCartridge"];
-							bitFlags += printEngineReplaceCartridge;
+							bitFlags |= printEngineReplaceCartridge;
 							break;					
 						case (UiEmailAlertList.PRINTENGCARTRIDGEREPLACEIMAGEDRUM):  
 							short printEngineReplaceImageDrum =(short) _staticTreeObj.EmailAddressAlertSupport["PrintEngineReplaceImageDrum"];
-							bitFlags += printEngineReplaceImageDrum;
+							bitFlags |= printEngineReplaceImageDrum;
 							break;
 						case (UiEmailAlertList.UNAUTHORIZEDSUPPLY):  
 							short unauthorizedSupply =(short) _staticTreeObj.EmailAddressAlertSupport["UnauthorizedSupply"];
-							bitFlags += unauthorizedSupply;
+							bitFlags |= unauthorizedSupply;
 							break;
 						case (UiEmailAlertList.PRINTENGUNEXPECTEDSIZE):  
 							short printUnexpectedPaperSize =(short) _staticTreeObj.EmailAddressAlertSupport["PrintUnexpectedPaperSize"];
-							bitFlags += printUnexpectedPaperSize;
+							bitFlags |= printUnexpectedPaperSize;
 							break;
 					}
 				}

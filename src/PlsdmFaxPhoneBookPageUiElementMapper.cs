@@ -89,13 +89,18 @@ namespace Com.HP.HPXML.Mapper
                         // add empty entries if they are missing, so the low level class can make them erased (empty) entries by default
                         for (int i = 0; i < this.NumFaxPhoneBookEntries; i++)
                         {
+                            while (entryId < tempListPLS.Count && ((hpPlsdmFaxPhoneBook.FaxPhoneBookSettings)tempListPLS[entryId]).IDNumber < (i + 1))
+                            {
+                                entryId++;
+                            }
                             if (entryId < tempListPLS.Count)
                             {
                                 hpPlsdmFaxPhoneBook.FaxPhoneBookSettings phoneBookEntry = (hpPlsdmFaxPhoneBook.FaxPhoneBookSettings)tempListPLS[entryId];
                                 // The padding assumes tempListPLS is sorted by ascending IDNumber.
                                 // For example, with 5 slots and entries with ids 2 and 4, the
                                 // result is empty 1, 2, empty 3, 4, empty 5. An out of order or
-                                // duplicate id is dropped and its slot left empty.
+                                // duplicate id is skipped above, so it is dropped and the entries
+                                // after it still reach their slots.
                                 if (phoneBookEntry.IDNumber == (i + 1))
                                 {
                                     newPhoneBookEntries.Add(phoneBookEntry);

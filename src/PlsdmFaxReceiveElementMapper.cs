@@ -158,9 +158,8 @@ namespace Com.HP.HPXML.Mapper
         /// <returns>true if write is successful</returns>
         public bool SetFaxForwardEnabled(string forwardNumber)
         {
-            // An empty string passes this check; only null is rejected. Nothing is written if
-            // forwarding is already on.
-            if (forwardNumber != null &&
+            // A null or empty number is rejected. Nothing is written if forwarding is already on.
+            if (!String.IsNullOrEmpty(forwardNumber) &&
                 !_faxTasks.IsFaxForwardEnabled)
             {
                 _faxTasks = (hpPlsdmFaxTasks)base.ObjectManager.GetNewSettableLedmObject(typeof(hpPlsdmFaxTasks));

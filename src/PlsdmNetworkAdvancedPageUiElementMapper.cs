@@ -20,6 +20,7 @@ namespace Com.HP.HPXML.Mapper
         // tree objects
         private hpPlsdmStaticTree _staticTreeObj;
         private hpPlsdmNetAdvanced _netAdvanced;
+        private hpPlsdmNetAdvanced _netAdvancedRead;    // the device's tree, for the support flags
 
         // mapping tables
         private NameValueCollection _plsdmStringMap;    // raw strings to UI strings
@@ -30,6 +31,7 @@ namespace Com.HP.HPXML.Mapper
             if (set)
             {
                 _netAdvanced = (hpPlsdmNetAdvanced)xmlObjManager.GetNewSettableLedmObject(typeof(hpPlsdmNetAdvanced));
+                _netAdvancedRead = (hpPlsdmNetAdvanced)xmlObjManager.GetTreeObject(typeof(hpPlsdmNetAdvanced));
                 _staticTreeObj = (hpPlsdmStaticTree)xmlObjManager.GetTreeObject(typeof(hpPlsdmStaticTree));
             }
             else
@@ -41,6 +43,7 @@ namespace Com.HP.HPXML.Mapper
                 Hashtable responses = xmlObjManager.GetMultipleTreeObjects(treeList);
                 _staticTreeObj = (hpPlsdmStaticTree)responses["hpPlsdmStaticTree"];
                 _netAdvanced = (hpPlsdmNetAdvanced)responses["hpPlsdmNetAdvanced"];
+                _netAdvancedRead = _netAdvanced;
             }
 
             // instantiate internal vars
@@ -58,13 +61,13 @@ namespace Com.HP.HPXML.Mapper
         /// </summary>
         public void SetSpeedDuplexNegotiationMode(string speed, string duplex)
         {
-          if (_netAdvanced.NetworkManualSpeedSupported)
+          if (_netAdvancedRead.NetworkManualSpeedSupported)
           {
             // Reverse mapping uses the string map, since no enum map is loaded in this class.
             _netAdvanced.NetworkManualSpeed = (int)GetReverseMappedItem(speed, _plsdmStringMap,
               _staticTreeObj.NetworkManualSpeedSupport);
           }
-          if (_netAdvanced.NetworkManualDuplexSupported)
+          if (_netAdvancedRead.NetworkManualDuplexSupported)
           {
             _netAdvanced.NetworkManualDuplex = (sbyte)GetReverseMappedItem(duplex, _plsdmStringMap,
               _staticTreeObj.NetworkManualDuplexSupport);

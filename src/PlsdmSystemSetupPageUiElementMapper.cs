@@ -107,9 +107,8 @@ namespace Com.HP.HPXML.Mapper
             get { return _sysSetup.ConnectionTimeout; }
             set
             {
-                // The short cast comes before the range check, so an int beyond the short range
-                // wraps first and is checked in its wrapped form.
-                if (DoesItemFallWithinRange((short)value, _staticTreeObj.ConnectionTimeoutRange))
+                // An int beyond the short range throws OverflowException at the checked cast.
+                if (DoesItemFallWithinRange(checked((short)value), _staticTreeObj.ConnectionTimeoutRange))
                 {
                     _sysSetup.ConnectionTimeout = (short)value;
                 }

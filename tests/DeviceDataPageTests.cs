@@ -113,6 +113,24 @@ namespace PLSDM.Tests
         }
 
         [Fact]
+        public void StatusKeysForAnElabelErrorOrNoPhotosGiveTheirOwnCategory()
+        {
+            using (SampleDevice device = new SampleDevice())
+            {
+                string staticTree = device.TreeFile("/hp/device/static.xml");
+                File.WriteAllText(staticTree, File.ReadAllText(staticTree).Replace("</DeviceStatusCodeSupport>", "<ElabelError>1402</ElabelError><PhotosNotFound>1403</PhotosNotFound></DeviceStatusCodeSupport>"));
+                PlsdmXmlObjectManager manager = device.Open();
+                File.WriteAllText(device.TreeFile("/hp/device/device_status.xml"), String.Format(StatusTree, String.Format(StatusEntry, 1402)));
+                DeviceStatusPageElementMapper page = (DeviceStatusPageElementMapper)manager.GetUiElementMapper("PlsdmDeviceStatusPageUiElementMapper");
+                Assert.Equal(new[] { UiElementMapper.UiStatusCategory.CartridgeProtection }, page.StatusMessages);
+
+                File.WriteAllText(device.TreeFile("/hp/device/device_status.xml"), String.Format(StatusTree, String.Format(StatusEntry, 1403)));
+                page = (DeviceStatusPageElementMapper)manager.GetUiElementMapper("PlsdmDeviceStatusPageUiElementMapper");
+                Assert.Equal(new[] { UiElementMapper.UiStatusCategory.PhotoPrintJobStartFailedNoPhotosFound }, page.StatusMessages);
+            }
+        }
+
+        [Fact]
         public void TooLongInfoIsRefusedAndReadOnlyPagesRefuseSetMode()
         {
             using (SampleDevice device = new SampleDevice())

@@ -80,6 +80,12 @@ namespace PLSDM.Tests
                 Assert.Equal("Team", ((FaxPhoneBookMapperEntry)entries[3]).Name);
                 Assert.Null(((FaxPhoneBookMapperEntry)entries[4]).PhoneNumber);
                 Assert.Equal(new int[] { 1, 2, 3 }, ((FaxPhoneBookMapperEntry)entries[4]).GroupEntries);
+
+                page.FaxPhoneBookEntries = new ArrayList { new FaxPhoneBookMapperEntry(2, "Home", "5550102"), new FaxPhoneBookMapperEntry(1, "Office", "5550101"), new FaxPhoneBookMapperEntry(3, "Shop", "5550104") };
+                page.WriteSettings(XmlObjectManager.SetType.HTTP_PUT);
+                entries = ((FaxPhoneBookElementMapper)manager.GetUiElementMapper("PlsdmFaxPhoneBookPageUiElementMapper")).FaxPhoneBookEntries;
+                Assert.Equal("5550102", ((FaxPhoneBookMapperEntry)entries[1]).PhoneNumber);
+                Assert.Equal("5550104", ((FaxPhoneBookMapperEntry)entries[2]).PhoneNumber);
             }
         }
 
@@ -100,6 +106,7 @@ namespace PLSDM.Tests
                 Assert.True(page.IsFaxUploadEnabled);
                 Assert.Equal("pc-host", page.FaxMasterHostname);
                 Assert.False(page.IsFaxForwardEnabled);
+                Assert.False(page.SetFaxForwardEnabled(""));
                 Assert.True(page.SetFaxForwardEnabled("5550199"));
 
                 page = (FaxReceiveElementMapper)manager.GetUiElementMapper("PlsdmFaxReceiveElementMapper");

@@ -96,6 +96,13 @@ namespace PLSDM.Tests
                 Assert.Equal("10 Mbps", page.NetworkManualSpeed);
                 Assert.Equal("Half duplex", page.NetworkManualDuplex);
 
+                NetworkAdvancedPageElementMapper settable = (NetworkAdvancedPageElementMapper)manager.GetNewSettableUiElementMapper("PlsdmNetworkAdvancedPageUiElementMapper");
+                settable.SetSpeedDuplexNegotiationMode("100 Mbps", "Full duplex");
+                settable.WriteSettings(XmlObjectManager.SetType.HTTP_PUT);
+                page = (NetworkAdvancedPageElementMapper)manager.GetUiElementMapper("PlsdmNetworkAdvancedPageUiElementMapper");
+                Assert.Equal("100 Mbps", page.NetworkManualSpeed);
+                Assert.Equal("Full duplex", page.NetworkManualDuplex);
+
                 ((NetworkAdvancedPageElementMapper)manager.GetNewSettableUiElementMapper("PlsdmNetworkAdvancedPageUiElementMapper")).RestoreNetworkSettings();
                 Assert.Contains("<RestoreNetworkSettingDefaults>1</RestoreNetworkSettingDefaults>", File.ReadAllText(device.TreeFile("/hp/device/net_advanced.xml")));
             }

@@ -677,7 +677,7 @@ namespace Com.HP.HPXML.PLSXML
                     // must have a string constructor.
                     Object[] passedData = { body }; // object to pass to constructor invoke
                     return this.SetLedmObject((XmlDataModel)Activator.CreateInstance(treeType, passedData),
-						setMethod);
+						setMethod, timeOut);
                 }
                 // if the device throws an error (such as response code 400 - bad request) the class
                 // will generate an InnerException. The InnerException is the real exception and
@@ -738,8 +738,7 @@ namespace Com.HP.HPXML.PLSXML
 
 				string body = ledmObj.ExtractXmlData();
 				
-				// PUT is always sent here, whatever setMethod or timeOut the caller passes.
-				byte[] returnData = base.SetData(setUrl, body, SetType.HTTP_PUT);
+				byte[] returnData = base.SetData(setUrl, body, setMethod, timeOut);
 
 				return returnData;
 			}
