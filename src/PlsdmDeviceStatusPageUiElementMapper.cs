@@ -1167,7 +1167,7 @@ namespace Com.HP.HPXML.Mapper
 
                             }
 
-                            else if (iDeviceStatus.Key.ToString().Contains("Unsupported"))
+                            else if (iDeviceStatus.Key.ToString().Contains("Unsupported") && !iDeviceStatus.Key.ToString().Contains("PhotoUnsupportedMemoryCard"))
                             {
                                 uistate = UiStatusCategory.NonHPSuppliesInstalled;
                                 keyFound = true;

@@ -113,12 +113,12 @@ namespace PLSDM.Tests
         }
 
         [Fact]
-        public void StatusKeysForAnElabelErrorOrNoPhotosGiveTheirOwnCategory()
+        public void StatusKeysNamingASpecificConditionWinOverGeneralOnes()
         {
             using (SampleDevice device = new SampleDevice())
             {
                 string staticTree = device.TreeFile("/hp/device/static.xml");
-                File.WriteAllText(staticTree, File.ReadAllText(staticTree).Replace("</DeviceStatusCodeSupport>", "<ElabelError>1402</ElabelError><PhotosNotFound>1403</PhotosNotFound></DeviceStatusCodeSupport>"));
+                File.WriteAllText(staticTree, File.ReadAllText(staticTree).Replace("</DeviceStatusCodeSupport>", "<ElabelError>1402</ElabelError><PhotosNotFound>1403</PhotosNotFound><PhotoUnsupportedMemoryCard>1404</PhotoUnsupportedMemoryCard></DeviceStatusCodeSupport>"));
                 PlsdmXmlObjectManager manager = device.Open();
                 File.WriteAllText(device.TreeFile("/hp/device/device_status.xml"), String.Format(StatusTree, String.Format(StatusEntry, 1402)));
                 DeviceStatusPageElementMapper page = (DeviceStatusPageElementMapper)manager.GetUiElementMapper("PlsdmDeviceStatusPageUiElementMapper");
@@ -127,6 +127,10 @@ namespace PLSDM.Tests
                 File.WriteAllText(device.TreeFile("/hp/device/device_status.xml"), String.Format(StatusTree, String.Format(StatusEntry, 1403)));
                 page = (DeviceStatusPageElementMapper)manager.GetUiElementMapper("PlsdmDeviceStatusPageUiElementMapper");
                 Assert.Equal(new[] { UiElementMapper.UiStatusCategory.PhotoPrintJobStartFailedNoPhotosFound }, page.StatusMessages);
+
+                File.WriteAllText(device.TreeFile("/hp/device/device_status.xml"), String.Format(StatusTree, String.Format(StatusEntry, 1404)));
+                page = (DeviceStatusPageElementMapper)manager.GetUiElementMapper("PlsdmDeviceStatusPageUiElementMapper");
+                Assert.Equal(new[] { UiElementMapper.UiStatusCategory.PhotoMemoryCardUnreadable }, page.StatusMessages);
             }
         }
 
